@@ -3,11 +3,11 @@ namespace Quamelin.Moles {
     using System.Diagnostics;
 
 
-    /// <summary>Mole type for Quamelin.Core.Services.Utils</summary>
-    [Microsoft.Moles.Framework.Moles.MoleClass(typeof(global::Quamelin.Core.Services.Utils))]
+    /// <summary>Mole type for Quamelin.Utils</summary>
+    [Microsoft.Moles.Framework.Moles.MoleClass(typeof(global::Quamelin.Utils))]
     [DebuggerDisplay("Mole = Utils")]
     [DebuggerNonUserCode]
-    public class MUtils : Microsoft.Moles.Framework.Moles.MoleBase<global::Quamelin.Core.Services.Utils> {
+    public class MUtils : Microsoft.Moles.Framework.Moles.MoleBase<global::Quamelin.Utils> {
         
         /// <summary>Initializes a new instance of the <see cref="MUtils"/> class.</summary>
         public MUtils() {
@@ -15,7 +15,7 @@ namespace Quamelin.Moles {
         
         /// <summary>Initializes a new instance of the <see cref="MUtils"/> class.</summary>
         /// <param name="instance">The instance.</param>
-        public MUtils(global::Quamelin.Core.Services.Utils instance) : 
+        public MUtils(global::Quamelin.Utils instance) : 
                 base(instance) {
         }
         
@@ -39,7 +39,7 @@ namespace Quamelin.Moles {
             set {
                 // The behavior is set on the type, so it also covers static members shared across
                 // tests until it is reset.
-                global::Microsoft.Moles.Framework.MoleBehaviors.AttachToType(typeof(global::Quamelin.Core.Services.Utils), value);
+                global::Microsoft.Moles.Framework.MoleBehaviors.AttachToType(typeof(global::Quamelin.Utils), value);
             }
         }
         
@@ -53,7 +53,7 @@ namespace Quamelin.Moles {
 				Type[] parameterTypes = new Type[2];
 				parameterTypes[0] = typeof(string);
 				parameterTypes[1] = typeof(string);
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicStatic(operation, typeof(global::Quamelin.Core.Services.Utils), "CheckBoxChecked", parameterTypes);
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicStatic(operation, typeof(global::Quamelin.Utils), "CheckBoxChecked", parameterTypes);
 ;
             }
         }
@@ -68,7 +68,7 @@ namespace Quamelin.Moles {
 				// MakeArrayType produces string[], which tells this overload apart from
 				// CheckBoxChecked(string, string).
 				parameterTypes[1] = typeof(string).MakeArrayType();
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicStatic(operation, typeof(global::Quamelin.Core.Services.Utils), "CheckBoxChecked", parameterTypes);
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicStatic(operation, typeof(global::Quamelin.Utils), "CheckBoxChecked", parameterTypes);
 ;
             }
         }
@@ -83,7 +83,7 @@ namespace Quamelin.Moles {
 				Type[] parameterTypes = new Type[2];
 				parameterTypes[0] = typeof(string);
 				parameterTypes[1] = typeof(string);
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicStatic(operation, typeof(global::Quamelin.Core.Services.Utils), "Choose", parameterTypes);
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicStatic(operation, typeof(global::Quamelin.Utils), "Choose", parameterTypes);
 ;
             }
         }
@@ -98,7 +98,7 @@ namespace Quamelin.Moles {
 				parameterTypes[0] = typeof(string);
 				parameterTypes[1] = typeof(string);
 				parameterTypes[2] = typeof(string);
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicStatic(operation, typeof(global::Quamelin.Core.Services.Utils), "Choose", parameterTypes);
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicStatic(operation, typeof(global::Quamelin.Utils), "Choose", parameterTypes);
 ;
             }
         }
@@ -114,18 +114,18 @@ namespace Quamelin.Moles {
 				parameterTypes[1] = typeof(string);
 				parameterTypes[2] = typeof(string);
 				parameterTypes[3] = typeof(string);
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicStatic(operation, typeof(global::Quamelin.Core.Services.Utils), "Choose", parameterTypes);
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicStatic(operation, typeof(global::Quamelin.Utils), "Choose", parameterTypes);
 ;
             }
         }
         
         /// <summary>Sets the moled type's constructor implementation.</summary>
-        public static Microsoft.Moles.Framework.MolesDelegates.Action<global::Quamelin.Core.Services.Utils> Constructor {
+        public static Microsoft.Moles.Framework.MolesDelegates.Action<global::Quamelin.Utils> Constructor {
             [Microsoft.Moles.Framework.Moles.MoleMethod(".ctor", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.Public)]
             set {
                 // The null instance with no parameters detours the public parameterless Utils
                 // constructor for every new instance.
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(value, typeof(global::Quamelin.Core.Services.Utils), null, ".ctor", new Type[0]);
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(value, typeof(global::Quamelin.Utils), null, ".ctor", new Type[0]);
 ;
             }
         }
@@ -136,7 +136,7 @@ namespace Quamelin.Moles {
             set {
                 // Replacing GetDateForDB lets a test return a fixed DateTime, so results do not
                 // depend on the clock.
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicStatic(value, typeof(global::Quamelin.Core.Services.Utils), "GetDateForDB", new Type[0]);
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicStatic(value, typeof(global::Quamelin.Utils), "GetDateForDB", new Type[0]);
 ;
             }
         }
@@ -146,7 +146,7 @@ namespace Quamelin.Moles {
             [Microsoft.Moles.Framework.Moles.MoleMethod("GetDays", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Static | Microsoft.Moles.Framework.Moles.MoleBindingFlags.Public)]
             set {
                 // The delegate supplies the whole dictionary that GetDays returns, keyed by int.
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicStatic(value, typeof(global::Quamelin.Core.Services.Utils), "GetDays", new Type[0]);
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicStatic(value, typeof(global::Quamelin.Utils), "GetDays", new Type[0]);
 ;
             }
         }
@@ -156,7 +156,7 @@ namespace Quamelin.Moles {
             [Microsoft.Moles.Framework.Moles.MoleMethod("GetGenders", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Static | Microsoft.Moles.Framework.Moles.MoleBindingFlags.Public)]
             set {
                 // A test can give its own int-to-string map for GetGenders here.
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicStatic(value, typeof(global::Quamelin.Core.Services.Utils), "GetGenders", new Type[0]);
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicStatic(value, typeof(global::Quamelin.Utils), "GetGenders", new Type[0]);
 ;
             }
         }
@@ -167,7 +167,7 @@ namespace Quamelin.Moles {
             set {
                 // The member name GetMounths must match the target exactly, because binding is
                 // done by name.
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicStatic(value, typeof(global::Quamelin.Core.Services.Utils), "GetMounths", new Type[0]);
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicStatic(value, typeof(global::Quamelin.Utils), "GetMounths", new Type[0]);
 ;
             }
         }
@@ -178,7 +178,7 @@ namespace Quamelin.Moles {
             set {
                 // A test can set the DateTime that GetNullDateTime returns, so code that compares
                 // against it behaves in a known way.
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicStatic(value, typeof(global::Quamelin.Core.Services.Utils), "GetNullDateTime", new Type[0]);
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicStatic(value, typeof(global::Quamelin.Utils), "GetNullDateTime", new Type[0]);
 ;
             }
         }
@@ -189,7 +189,7 @@ namespace Quamelin.Moles {
             set {
                 // The delegate stands in for GetYears and returns the full int-to-string
                 // dictionary.
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicStatic(value, typeof(global::Quamelin.Core.Services.Utils), "GetYears", new Type[0]);
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicStatic(value, typeof(global::Quamelin.Utils), "GetYears", new Type[0]);
 ;
             }
         }
@@ -202,7 +202,7 @@ namespace Quamelin.Moles {
                 Microsoft.Moles.Framework.MolesDelegates.Func<string, bool> operation = value;
 				Type[] parameterTypes = new Type[1];
 				parameterTypes[0] = typeof(string);
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicStatic(operation, typeof(global::Quamelin.Core.Services.Utils), "HasPermission", parameterTypes);
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicStatic(operation, typeof(global::Quamelin.Utils), "HasPermission", parameterTypes);
 ;
             }
         }
@@ -216,7 +216,7 @@ namespace Quamelin.Moles {
                 Microsoft.Moles.Framework.MolesDelegates.Func<string, string> operation = value;
 				Type[] parameterTypes = new Type[1];
 				parameterTypes[0] = typeof(string);
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicStatic(operation, typeof(global::Quamelin.Core.Services.Utils), "ParseTextForUrl", parameterTypes);
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicStatic(operation, typeof(global::Quamelin.Utils), "ParseTextForUrl", parameterTypes);
 ;
             }
         }
@@ -229,7 +229,7 @@ namespace Quamelin.Moles {
                 Microsoft.Moles.Framework.MolesDelegates.Func<string, string> operation = value;
 				Type[] parameterTypes = new Type[1];
 				parameterTypes[0] = typeof(string);
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicStatic(operation, typeof(global::Quamelin.Core.Services.Utils), "ReadFile", parameterTypes);
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicStatic(operation, typeof(global::Quamelin.Utils), "ReadFile", parameterTypes);
 ;
             }
         }
@@ -243,7 +243,7 @@ namespace Quamelin.Moles {
                 Microsoft.Moles.Framework.MolesDelegates.Func<string, string> operation = value;
 				Type[] parameterTypes = new Type[1];
 				parameterTypes[0] = typeof(string);
-				Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicStatic(operation, typeof(global::Quamelin.Core.Services.Utils), "RemoveDiacritics", parameterTypes);
+				Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicStatic(operation, typeof(global::Quamelin.Utils), "RemoveDiacritics", parameterTypes);
 ;
             }
         }
@@ -257,7 +257,7 @@ namespace Quamelin.Moles {
                 Microsoft.Moles.Framework.MolesDelegates.Func<string, string> operation = value;
 				Type[] parameterTypes = new Type[1];
 				parameterTypes[0] = typeof(string);
-				Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicStatic(operation, typeof(global::Quamelin.Core.Services.Utils), "RemoveExtraHyphen", parameterTypes);
+				Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicStatic(operation, typeof(global::Quamelin.Utils), "RemoveExtraHyphen", parameterTypes);
 ;
             }
         }
@@ -267,7 +267,7 @@ namespace Quamelin.Moles {
             [Microsoft.Moles.Framework.Moles.MoleMethod("RestartApplication", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Static | Microsoft.Moles.Framework.Moles.MoleBindingFlags.Public)]
             set {
                 // Detour RestartApplication so that a test never triggers the real restart.
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicStatic(value, typeof(global::Quamelin.Core.Services.Utils), "RestartApplication", new Type[0]);
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicStatic(value, typeof(global::Quamelin.Utils), "RestartApplication", new Type[0]);
 ;
             }
         }
@@ -281,7 +281,7 @@ namespace Quamelin.Moles {
                 Microsoft.Moles.Framework.MolesDelegates.Func<string, object> operation = value;
 				Type[] parameterTypes = new Type[1];
 				parameterTypes[0] = typeof(string);
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicStatic(operation, typeof(global::Quamelin.Core.Services.Utils), "RoleCheckBoxDisabled", parameterTypes);
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicStatic(operation, typeof(global::Quamelin.Utils), "RoleCheckBoxDisabled", parameterTypes);
 ;
             }
         }

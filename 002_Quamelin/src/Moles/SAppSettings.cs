@@ -3,11 +3,11 @@ namespace Quamelin.Moles {
     using Microsoft.Moles.Framework.Behaviors;
     using Microsoft.Moles.Framework.Stubs;
 
-    /// <summary>Stub type of Quamelin.Core.Services.AppSettings</summary>
-    [Microsoft.Moles.Framework.Stubs.StubClass(typeof(global::Quamelin.Core.Services.AppSettings))]
+    /// <summary>Stub type of Quamelin.AppSettings</summary>
+    [Microsoft.Moles.Framework.Stubs.StubClass(typeof(global::Quamelin.AppSettings))]
     [DebuggerDisplay("Stub = AppSettings")]
     [DebuggerNonUserCode]
-    public class SAppSettings : global::Quamelin.Core.Services.AppSettings, IPartialStub {
+    public class SAppSettings : global::Quamelin.AppSettings, IPartialStub {
         /// <summary>
         /// When this is true, members that have no stub behavior run the AppSettings base code
         /// instead of the behavior.

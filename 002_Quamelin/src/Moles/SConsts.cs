@@ -3,11 +3,11 @@ namespace Quamelin.Moles {
     using Microsoft.Moles.Framework.Behaviors;
     using Microsoft.Moles.Framework.Stubs;
 
-    /// <summary>Stub type of Quamelin.Core.Services.Consts</summary>
-    [Microsoft.Moles.Framework.Stubs.StubClass(typeof(global::Quamelin.Core.Services.Consts))]
+    /// <summary>Stub type of Quamelin.Consts</summary>
+    [Microsoft.Moles.Framework.Stubs.StubClass(typeof(global::Quamelin.Consts))]
     [DebuggerDisplay("Stub = Consts")]
     [DebuggerNonUserCode]
-    public class SConsts : global::Quamelin.Core.Services.Consts, IPartialStub {
+    public class SConsts : global::Quamelin.Consts, IPartialStub {
         /// <summary>
         /// When this is true, Consts members that have no stub behavior run the base class code.
         /// </summary>

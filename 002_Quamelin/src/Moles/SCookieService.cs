@@ -3,11 +3,11 @@ namespace Quamelin.Moles {
     using Microsoft.Moles.Framework.Behaviors;
     using Microsoft.Moles.Framework.Stubs;
 
-    /// <summary>Stub type of Quamelin.Core.Services.CookieService</summary>
-    [Microsoft.Moles.Framework.Stubs.StubClass(typeof(global::Quamelin.Core.Services.CookieService))]
+    /// <summary>Stub type of Quamelin.CookieService</summary>
+    [Microsoft.Moles.Framework.Stubs.StubClass(typeof(global::Quamelin.CookieService))]
     [DebuggerDisplay("Stub = CookieService")]
     [DebuggerNonUserCode]
-    public class SCookieService : global::Quamelin.Core.Services.CookieService, IPartialStub {
+    public class SCookieService : global::Quamelin.CookieService, IPartialStub {
         /// <summary>
         /// When this is true, CookieService members that have no stub behavior run the real base
         /// code.

@@ -8,12 +8,12 @@ namespace Quamelin.Moles
     
     
     /// <summary>
-    ///Stub type of Quamelin.SessionService 
+    ///Stub type of Quamelin.Core.Services.SessionService 
     ///</summary>
     [DebuggerNonUserCode]
-    [StubClassAttribute(typeof(global::Quamelin.SessionService))]
+    [StubClassAttribute(typeof(global::Quamelin.Core.Services.SessionService))]
     [DebuggerDisplay("Stub = SessionService")]
-    public class SSessionService : global::Quamelin.SessionService, IPartialStub, IStub, IBehaved
+    public class SSessionService : global::Quamelin.Core.Services.SessionService, IPartialStub, IStub, IBehaved
     {
         /// <summary>
         /// Holds the flag for CallBase; this class never reads it.

@@ -8,12 +8,12 @@ namespace Quamelin.Moles
     
     
     /// <summary>
-    ///Stub type of Quamelin.Thumbnail 
+    ///Stub type of Quamelin.Core.Services.Thumbnail 
     ///</summary>
     [DebuggerDisplay("Stub = Thumbnail")]
     [DebuggerNonUserCode]
-    [StubClassAttribute(typeof(global::Quamelin.Thumbnail))]
-    public class SThumbnail : global::Quamelin.Thumbnail, IPartialStub, IStub, IBehaved
+    [StubClassAttribute(typeof(global::Quamelin.Core.Services.Thumbnail))]
+    public class SThumbnail : global::Quamelin.Core.Services.Thumbnail, IPartialStub, IStub, IBehaved
     {
         /// <summary>
         /// Only set and returned by CallBase; no member here reads it.

@@ -1,0 +1,9 @@
+namespace Quamelin.Entities
+{
+    /// <summary>
+    /// A member group.
+    /// </summary>
+    public class Group : BaseEntity
+    {
+    }
+}

@@ -1,0 +1,8 @@
+// Stand-in for Microsoft Moles (not served by any registry), written from the project's Moles/ callers.
+namespace Microsoft.Moles.Framework.Behaviors
+{
+    public interface IBehaved
+    {
+        IBehavior InstanceBehavior { get; set; }
+    }
+}
