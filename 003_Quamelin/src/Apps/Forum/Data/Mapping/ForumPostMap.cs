@@ -50,10 +50,12 @@ namespace Quamelin.Apps.Forum.Data.Mapping
                 .HasForeignKey(p => p.SectionId);
 
             // ParentId is required, so every post must name a parent whose Posts collection holds
-            // it.
+            // it. Cascade is off: a required self reference that cascades is a cycle the database
+            // rejects.
             HasRequired(p => p.Parent)
                 .WithMany(t => t.Posts)
-                .HasForeignKey(p => p.ParentId);
+                .HasForeignKey(p => p.ParentId)
+                .WillCascadeOnDelete(false);
             
             // Cascade is turned off so deleting an author does not also delete their posts; such a
             // delete fails while posts still reference the user.
