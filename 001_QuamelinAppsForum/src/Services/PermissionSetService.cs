@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using System.Web.Caching;
 using Quamelin.Apps.Forum.Entities;
 using Quamelin.Core.Caching;
 using Quamelin.Data;
@@ -23,6 +24,8 @@ namespace Quamelin.Apps.Forum.Services
 
     public class PermissionSetService : IPermissionSetService
     {
+        private const string CacheKey = "Quamelin|Forum|PermissionSet|Id:{0}";
+
         private readonly IRepository<ForumPermissionSet> _forumPermissionSetRepository;
         private readonly ICacheManager _cacheManager;
 
@@ -37,41 +40,50 @@ namespace Quamelin.Apps.Forum.Services
         /// <summary>
         /// Each write calls Save at once, so every call is its own unit of work.
         /// </summary>
-        public void Create(ForumPermissionSet forumPermissionSet)
+        public virtual void Create(ForumPermissionSet forumPermissionSet)
         {
-            _forumPermissionSetRepository.Add(forumPermissionSet);
-            _forumPermissionSetRepository.Save();
+            _forumPermissionSetRepository.Create(forumPermissionSet);
         }
 
-        public void Update(ForumPermissionSet forumPermissionSet)
+        public virtual void Update(ForumPermissionSet forumPermissionSet)
         {
             _forumPermissionSetRepository.Update(forumPermissionSet);
-            _forumPermissionSetRepository.Save();
+            _cacheManager.Remove(string.Format(CacheKey, forumPermissionSet.Id));
         }
 
-        public void Delete(ForumPermissionSet forumPermissionSet)
+        public virtual void Delete(ForumPermissionSet forumPermissionSet)
         {
             _forumPermissionSetRepository.Delete(forumPermissionSet);
-            _forumPermissionSetRepository.Save();
+            _cacheManager.Remove(string.Format(CacheKey, forumPermissionSet.Id));
         }
 
         /// <summary>
         /// Returns null when no set has this id; this overload never touches the cache.
         /// </summary>
-        public ForumPermissionSet GetById(int id)
+        public virtual ForumPermissionSet GetById(int id)
         {
             return _forumPermissionSetRepository
                 .Table
                 .FirstOrDefault(x => x.Id == id);
         }
 
-        public ForumPermissionSet GetById(int id, bool fromCache)
+        public virtual ForumPermissionSet GetById(int id, bool fromCache)
         {
             // With fromCache false the repository is always queried and the cache is neither read
             // nor filled.
-            return !fromCache ?
-                _GetById(id) :
-                _cacheManager.GetOrSet("FORUM_PERMISSION_SET_" + id, () => _GetById(id));
+            if (!fromCache)
+                return _GetById(id);
+
+            var key = string.Format(CacheKey, id);
+            var permissionSet = (ForumPermissionSet)_cacheManager.Get(key);
+            if (permissionSet == null)
+            {
+                permissionSet = _GetById(id);
+                // The cache cannot hold null, so an unknown id is looked up again next time.
+                if (permissionSet != null)
+                    _cacheManager.Insert(key, permissionSet, 60, CacheItemPriority.Normal);
+            }
+            return permissionSet;
         }
 
         private ForumPermissionSet _GetById(int id)
@@ -81,20 +93,20 @@ namespace Quamelin.Apps.Forum.Services
                 .FirstOrDefault(x => x.Id == id);
         }
 
-        public ForumPermissionSet GetByName(int forumAreaId, string description)
+        public virtual ForumPermissionSet GetByName(int forumAreaId, string description)
         {
             return _forumPermissionSetRepository
                 .Table
-                .FirstOrDefault(x => x.ForumAreaId == forumAreaId && x.Description == description);
+                .FirstOrDefault(x => x.ConfigurationId == forumAreaId && x.Description == description);
         }
 
-        public List<ForumPermissionSet> GetList(int forumAreaId)
+        public virtual List<ForumPermissionSet> GetList(int forumAreaId)
         {
             // Sorted by Description so the list order is stable for display; an area with no sets
             // gives an empty list, not null.
             return _forumPermissionSetRepository
                 .Table
-                .Where(x => x.ForumAreaId == forumAreaId)
+                .Where(x => x.ConfigurationId == forumAreaId)
                 .OrderBy(x => x.Description)
                 .ToList();
         }

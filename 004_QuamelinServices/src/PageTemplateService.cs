@@ -1,0 +1,185 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Quamelin.Core.Caching;
+using Quamelin.Data;
+using Quamelin.Entities;
+
+namespace Quamelin.Services
+{
+    /// <summary>
+    /// Keeps page templates in the database and caches the full list by name order under one key;
+    /// every write clears that key.
+    /// </summary>
+    public class PageTemplateService : IPageTemplateService
+    {
+        private const string CacheKey = "Quamelin|PageTemplates";
+
+        private readonly IRepository<PageTemplate> _pageTemplateRepository;
+        private readonly ICacheManager _cacheManager;
+
+        public PageTemplateService(
+                IRepository<PageTemplate> pageTemplateRepository,
+                ICacheManager cacheManager)
+        {
+            _pageTemplateRepository = pageTemplateRepository;
+            _cacheManager = cacheManager;
+        }
+
+        public virtual void Create(PageTemplate entity)
+        {
+            if (entity == null)
+            {
+                throw new ArgumentNullException("PageTemplate");
+            }
+
+            _pageTemplateRepository.Create(entity);
+
+            _cacheManager.Remove(CacheKey);
+        }
+
+        public virtual void Update(PageTemplate entity)
+        {
+            if (entity == null)
+            {
+                throw new ArgumentNullException("PageTemplate");
+            }
+
+            _pageTemplateRepository.Update(entity);
+
+            _cacheManager.Remove(CacheKey);
+        }
+
+        public virtual void Delete(PageTemplate entity)
+        {
+            if (entity == null)
+            {
+                throw new ArgumentNullException("PageTemplate");
+            }
+
+            _pageTemplateRepository.Delete(entity);
+
+            _cacheManager.Remove(CacheKey);
+        }
+
+        public virtual PageTemplate GetById(int Id)
+        {
+            return GetById(Id, true);
+        }
+
+        /// <summary>
+        /// With the cache, the lookup is a linear search of the cached list; without it, a single
+        /// database query.
+        /// </summary>
+        public virtual PageTemplate GetById(int Id, bool UseCache)
+        {
+            if (UseCache)
+            {
+                var list = GetList(true);
+                return list.Find(o => o.Id == Id);
+            }
+            else
+            {
+                return _GetById(Id);
+            }
+        }
+
+        public virtual PageTemplate GetByName(string Name)
+        {
+            return GetByName(Name, true);
+        }
+
+        public virtual PageTemplate GetByName(string Name, bool UseCache)
+        {
+            if (UseCache)
+            {
+                var list = GetList(true);
+                return list.Find(o => o.Name == Name);
+            }
+            else
+            {
+                return _GetByName(Name);
+            }
+        }
+
+        public virtual List<PageTemplate> GetList()
+        {
+            return GetList(true);
+        }
+
+        /// <summary>
+        /// Cached for 60 under CacheKey; the returned list is the shared cached instance, so
+        /// callers should not change it.
+        /// </summary>
+        public virtual List<PageTemplate> GetList(bool UseCache)
+        {
+            List<PageTemplate> list;
+
+            if (UseCache)
+            {
+                var objCache = _cacheManager.Get(CacheKey);
+                if (objCache != null)
+                {
+                    list = (List<PageTemplate>)objCache;
+                }
+                else
+                {
+                    list = _GetList();
+                    _cacheManager.Insert(CacheKey, list, 60, System.Web.Caching.CacheItemPriority.Normal);
+                }
+            }
+            else
+            {
+                list = _GetList();
+            }
+
+            return list;
+        }
+
+        /// <summary>
+        /// Builds Id-to-Name pairs for selection lists, ordered by template name as GetList returns
+        /// them.
+        /// </summary>
+        public virtual Dictionary<string, string> GetDictionary(bool includeInherit)
+        {
+            var dictionary = new Dictionary<string, string>();
+
+            if (includeInherit)
+            {
+                // The "-1" key stands for the inherit choice and is added first, so it appears at
+                // the top. Add throws if a template also has Id -1.
+                dictionary.Add((-1).ToString(), "<Inherit>");
+            }
+
+            foreach (var template in GetList(true))
+            {
+                // Ids come from the database key, so they do not repeat and Add does not throw for
+                // them.
+                dictionary.Add(template.Id.ToString(), template.Name.ToString());
+            }
+
+            return dictionary;
+        }
+
+        private PageTemplate _GetById(int id)
+        {
+            var query = _pageTemplateRepository.Table.Where(item => item.Id == id);
+
+            return query.FirstOrDefault();
+        }
+
+        private PageTemplate _GetByName(string name)
+        {
+            var query = _pageTemplateRepository.Table.Where(item => item.Name == name);
+
+            return query.FirstOrDefault();
+        }
+
+        private List<PageTemplate> _GetList()
+        {
+            var query = _pageTemplateRepository.Table.OrderBy(item => item.Name);
+
+            return query.ToList();
+        }
+    }
+}

@@ -1,0 +1,207 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Quamelin.Core.Caching;
+using Quamelin.Data;
+using Quamelin.Entities;
+using Quamelin.Services;
+using Xunit;
+
+namespace Quamelin.Tests
+{
+    /// <summary>
+    /// The services over the seeded SQLite database and the real cache, which each test empties
+    /// first (every fixture's database has a site 1, so entries of another class would be stale).
+    /// </summary>
+    public abstract class ServiceTestBase : IDisposable
+    {
+        protected readonly DataFixture _fixture;
+        protected readonly QuamelinContext _context;
+        protected readonly ICacheManager _cache = new CacheManager();
+        protected readonly int _siteId;
+        protected readonly int _languageId;
+
+        protected ServiceTestBase(DataFixture fixture)
+        {
+            _fixture = fixture;
+            _context = fixture.NewContext();
+            _cache.Clear();
+            var site = _context.Set<Site>().First();
+            _siteId = site.Id;
+            _languageId = site.LanguageId;
+        }
+
+        public void Dispose()
+        {
+            _context.Dispose();
+        }
+
+        protected IRepository<T> Repo<T>() where T : BaseEntity
+        {
+            return new EfRepository<T>(_context);
+        }
+
+        protected static T Audit<T>(T entity) where T : BaseAuditEntity
+        {
+            entity.CreatedByIpAddress = entity.ModifiedByIpAddress = "127.0.0.1";
+            entity.CreatedOnDate = entity.ModifiedOnDate = DateTime.UtcNow;
+            return entity;
+        }
+
+        /// <summary>
+        /// The first read fills the cache entry under key, the second is served from it, and the
+        /// write drops it.
+        /// </summary>
+        protected void AssertCachedThenDropped(string key, Func<object> read, Action write)
+        {
+            var list = read();
+            Assert.Same(list, _cache.Get(key));
+            Assert.Same(list, read());
+            write();
+            Assert.Null(_cache.Get(key));
+        }
+    }
+
+    [Collection("HttpRuntime.Cache")]
+    public class ServicesTests : ServiceTestBase, IClassFixture<DataFixture>
+    {
+        public ServicesTests(DataFixture fixture) : base(fixture)
+        {
+        }
+
+        [Fact]
+        public void Lists_AreCachedOnRead_AndDroppedOnWrite()
+        {
+            var languages = new LanguageService(Repo<Language>(), _cache, null);
+            AssertCachedThenDropped("Quamelin|Languages|SiteId:" + _siteId, () => languages.GetList(_siteId),
+                () => languages.Create(Audit(new Language { SiteId = _siteId, Name = "German", CultureName = "de-DE", CultureNativeName = "Deutsch", CultureEnglishName = "German", Url = "de", SortOrder = 2 })));
+            Assert.Equal(new[] { "en", "de" }, languages.GetList(_siteId).Select(l => l.Url));
+
+            var apps = new AppService(Repo<App>(), _cache);
+            AssertCachedThenDropped("Quamelin|Apps", () => apps.GetList(),
+                () => apps.Create(Audit(new App { Name = "Forum", Title = "Forum", Folder = "Forum", Url = "forum", AdminController = "Admin", AdminAction = "Index" })));
+            Assert.Equal("Forum", apps.GetByName("Forum").Title);
+
+            var mailTemplates = new MailTemplateService(Repo<MailTemplate>(), Repo<LocalizedMailTemplate>(), _cache);
+            AssertCachedThenDropped("Quamelin|MailTemplates|SiteId:" + _siteId, () => mailTemplates.GetList(_siteId),
+                () => mailTemplates.Update(mailTemplates.GetByName(_siteId, "Register", false), new List<LocalizedMailTemplate>()));
+
+            // A page write drops the site's lists of all languages through the key pattern.
+            var pages = new PageService(Repo<Page>(), Repo<LocalizedPage>(), _cache);
+            AssertCachedThenDropped("Quamelin|Pages|SiteId:" + _siteId + "|LanguageId:" + _languageId, () => pages.GetList(_siteId, _languageId),
+                () => pages.Update(pages.GetById(_siteId, _context.Set<Site>().Find(_siteId).HomePageId), new List<LocalizedPage>()));
+        }
+
+        [Fact]
+        public void Move_SwapsSortOrderWithNeighbour_AndStopsAtTheEnds()
+        {
+            var plugins = new PluginService(Repo<Plugin>(), Repo<LocalizedPlugin>(), _cache);
+            var first = plugins.GetList(_siteId)[0];
+            plugins.Move(_siteId, first.Id, "DOWN");
+            Assert.Equal(1, plugins.GetList(_siteId).IndexOf(first));
+            plugins.Move(_siteId, first.Id, "UP");
+            Assert.Equal(first, plugins.GetList(_siteId)[0]);
+
+            var themes = new ThemeService(Repo<Theme>(), _cache);
+            var theme = themes.GetList()[0];
+            themes.Move(theme.Id, "UP");
+            Assert.Equal(1, themes.GetById(theme.Id, false).SortOrder);
+
+            // Pages move among the pages of the same parent only.
+            var pages = new PageService(Repo<Page>(), Repo<LocalizedPage>(), _cache);
+            var home = pages.GetById(_siteId, _context.Set<Site>().Find(_siteId).HomePageId);
+            var about = NewPage("About", 0, 2);
+            var child = NewPage("Team", home.Id, 1);
+            pages.Create(about, new List<LocalizedPage>());
+            pages.Create(child, new List<LocalizedPage>());
+            pages.Move(_siteId, child.Id, "DOWN");
+            pages.Move(_siteId, about.Id, "UP");
+            Assert.Equal(new[] { "About", "Home", "- Team" }, pages.GetList(_siteId, _languageId).Select(p => p.NameForTree));
+            Assert.Equal(new[] { "0", about.Id.ToString(), home.Id.ToString() }, pages.GetDictionaryForParent(_siteId, _languageId, child.Id).Keys);
+            Assert.Equal(new[] { "0", about.Id.ToString() }, pages.GetDictionaryForParent(_siteId, _languageId, home.Id).Keys);
+        }
+
+        private Page NewPage(string name, int parentId, int sortOrder)
+        {
+            return Audit(new Page { SiteId = _siteId, ParentId = parentId, Name = name, Url = name.ToLower(), Authorized = "All", SortOrder = sortOrder });
+        }
+
+        [Fact]
+        public void Lookups_AreScopedToTheSite()
+        {
+            var otherSite = Audit(new Site { Name = "Other" });
+            Repo<Site>().Create(otherSite);
+            var languages = new LanguageService(Repo<Language>(), _cache, null);
+            var mailTemplates = new MailTemplateService(Repo<MailTemplate>(), Repo<LocalizedMailTemplate>(), _cache);
+
+            foreach (var useCache in new[] { true, false })
+            {
+                Assert.NotNull(languages.GetByUrl(_siteId, "en", useCache));
+                Assert.Null(languages.GetByUrl(otherSite.Id, "en", useCache));
+                Assert.NotNull(mailTemplates.GetByName(_siteId, "Register", useCache));
+                Assert.Null(mailTemplates.GetByName(otherSite.Id, "Register", useCache));
+            }
+            Assert.Equal(otherSite.Id, new SiteService(Repo<Site>(), Repo<LocalizedSite>(), _cache).GetByName("Other").Id);
+        }
+
+        [Fact]
+        public void LocalizedTexts_FallBackToTheEntitysOwn()
+        {
+            var register = _context.Set<MailTemplate>().Single(m => m.SiteId == _siteId && m.Name == "Register");
+            var mailTemplates = new MailTemplateService(Repo<MailTemplate>(), Repo<LocalizedMailTemplate>(), _cache);
+            mailTemplates.CreateLocalized(new LocalizedMailTemplate { MailTemplateId = register.Id, LanguageId = _languageId, Subject = "Hi" });
+            var localized = mailTemplates.GetForLanguage(_siteId, register.Id, _languageId);
+            Assert.Equal("Hi", localized.LocalizedSubject);
+            Assert.Equal(register.BodyPlain, localized.LocalizedBodyPlain);
+
+            var pages = new PageService(Repo<Page>(), Repo<LocalizedPage>(), _cache);
+            var home = _context.Set<Site>().Find(_siteId).HomePageId;
+            pages.CreateLocalized(new LocalizedPage { PageId = home, LanguageId = _languageId, MenuText = "Start" });
+            var page = pages.GetList(_siteId, _languageId).Single(p => p.Id == home);
+            Assert.Equal("Start", page.LocalizedMenuText);
+            Assert.Equal("Home", page.LocalizedPageTitle);
+            Assert.Equal(1, page.PageModuleCount);
+
+            // No translation: the plugin's own text is empty, so the definition's name is shown.
+            var account = new PluginService(Repo<Plugin>(), Repo<LocalizedPlugin>(), _cache).GetSitePlugins(_siteId, PluginType.Account, _languageId)[0];
+            Assert.Equal(account.PluginDefinition.Name, account.LocalizedMenuText);
+
+            var definition = Audit(new WidgetDefinition { AppId = -1, Name = "Users", Title = "Members", Controller = "Admin", Action = "Users", TypeId = (byte)WidgetType.Dashboard });
+            Repo<WidgetDefinition>().Create(definition);
+            new WidgetService(Repo<Widget>(), Repo<LocalizedWidget>(), _cache)
+                .Create(Audit(new Widget { SiteId = _siteId, WidgetDefinitionId = definition.Id, Authorized = "All", SortOrder = 1 }), new List<LocalizedWidget>());
+            // Read in a new context: the definition is not loaded there yet.
+            using (var context = _fixture.NewContext())
+            {
+                var widgets = new WidgetService(new EfRepository<Widget>(context), new EfRepository<LocalizedWidget>(context), _cache);
+                Assert.Equal("Users", widgets.GetSiteWidgets(_siteId, WidgetType.Dashboard, _languageId)[0].LocalizedTitle);
+            }
+        }
+
+        [Fact]
+        public void TextVersions_NewVersionShowsOnceCurrent_AndUpdatesClearTheCachedText()
+        {
+            var module = Audit(new Module { SiteId = _siteId, ModuleDefinitionId = _context.Set<ModuleDefinition>().First().Id, Authorized = "All" });
+            Repo<Module>().Create(module);
+            var texts = new TextService(Repo<Text>(), Repo<TextVersion>(), Repo<LocalizedTextVersion>(), _cache);
+            var text = Audit(new Text { ModuleId = module.Id });
+            texts.Create(text, Audit(new TextVersion { Body = "one" }), new List<LocalizedTextVersion> { new LocalizedTextVersion { LanguageId = _languageId, Body = "eins" } });
+
+            Assert.Equal("eins", texts.GetText(_siteId, module.Id, _languageId));
+            Assert.Equal("one", texts.GetText(_siteId, module.Id, _languageId + 1));
+
+            var second = texts.CreateVersion(Audit(new TextVersion { TextId = text.Id, Body = "two" }), new List<LocalizedTextVersion>(), module.Id);
+            Assert.Equal("one", texts.GetText(_siteId, module.Id, _languageId + 1));
+
+            text.TextVersionId = second.Id;
+            texts.Update(text);
+            Assert.Equal("two", texts.GetText(_siteId, module.Id, _languageId + 1));
+
+            var version = texts.GetVersionById(second.Id);
+            version.Body = "zwei";
+            texts.UpdateVersion(version, new List<LocalizedTextVersion>());
+            Assert.Equal("zwei", texts.GetText(_siteId, module.Id, _languageId + 1));
+            Assert.Equal(2, texts.GetVersionList(text.Id).Count);
+        }
+    }
+}
