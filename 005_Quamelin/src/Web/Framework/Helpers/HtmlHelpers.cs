@@ -8,9 +8,6 @@ using System.Web.Routing;
 using System.Web.UI;
 using System.IO;
 using System.Web;
-using Quamelin.Core.Configuration;
-using Quamelin.Core.Plugins;
-using Quamelin.Core.Plugins.Providers;
 using Quamelin.Core.Caching;
 using Quamelin.Entities;
 using Quamelin.Services;
@@ -18,7 +15,6 @@ using Quamelin.Web.Admin.Models;
 using Quamelin.Web.Models.Home;
 using Quamelin.Resources;
 using Quamelin.Web.Framework;
-using Quamelin.Core.Extensions;
 using Recaptcha;
 using Quamelin.Web.Models.Shared;
 using Telerik.Web.Mvc;
@@ -28,7 +24,7 @@ namespace Quamelin.Web.Framework.Helpers
 {
     public class HtmlHelpers
     {
-        private static System.Web.Mvc.HtmlHelper helper;
+        private System.Web.Mvc.HtmlHelper helper;
         public HtmlHelpers(System.Web.Mvc.HtmlHelper _helper)
         {
             helper = _helper;

@@ -1,6 +1,7 @@
 using System.ComponentModel.DataAnnotations;
 using System.Web.Mvc;
 using Quamelin.Web.Framework.DataAnnotations;
+using CompareAttribute = System.Web.Mvc.CompareAttribute;
 
 namespace Quamelin.Web.Plugins.Models.Account
 {

@@ -1,0 +1,7 @@
+namespace Quamelin.Web.Framework.Models
+{
+    public abstract class BaseModel
+    {
+        public int Id { get; set; }
+    }
+}
