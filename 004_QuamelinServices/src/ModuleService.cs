@@ -72,6 +72,9 @@ namespace Quamelin.Services
                 localizedEntity.PageModuleId = entity.Id;
                 _localizedPageModuleRepository.Create(localizedEntity);
             }
+
+            // remove cache
+            _cacheManager.RemoveByPattern(string.Format(CacheKeyPattern, entity.PageId));
         }
 
         public virtual void CreateLocalized(LocalizedModule entity)
@@ -154,6 +157,9 @@ namespace Quamelin.Services
             {
                 _localizedModuleRepository.Update(localizedEntity);
             }
+
+            // A module can sit on many pages, so the entries of every page go.
+            _cacheManager.RemoveByPattern(string.Format(CacheKeyPattern, string.Empty));
         }
 
         public virtual void Update(PageModule entity, List<LocalizedPageModule> localizedEntities)
@@ -179,6 +185,9 @@ namespace Quamelin.Services
             if (entity == null)
                 throw new ArgumentNullException("Module");
             _moduleRepository.Delete(entity);
+
+            // A module can sit on many pages, so the entries of every page go.
+            _cacheManager.RemoveByPattern(string.Format(CacheKeyPattern, string.Empty));
         }
 
         public virtual void DeleteForPage(PageModule entity)

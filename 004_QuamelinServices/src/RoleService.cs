@@ -15,8 +15,14 @@ namespace Quamelin.Services
             Roles.CreateRole(roleName);
         }
 
+        /// <summary>
+        /// The members leave the role first: Mono's SqliteRoleProvider keeps them otherwise.
+        /// </summary>
         public virtual void Delete(string roleName)
         {
+            var users = Roles.GetUsersInRole(roleName);
+            if (users.Length > 0)
+                Roles.RemoveUsersFromRole(users, roleName);
             Roles.DeleteRole(roleName, false);
         }
 

@@ -28,6 +28,8 @@ namespace Quamelin.Tests
                 new ConnectionStringSettings("QuamelinConnection", "Data Source=" + _file + ";Foreign Keys=True", "System.Data.SQLite.EF6")
             };
             _contextInfo = new DbContextInfo(typeof(QuamelinContext), connectionStrings);
+            // The services' cache is process-wide: rows cached from another test's database must go.
+            new Quamelin.Core.Caching.CacheManager().Clear();
             // DbContextInfo turns off the context's own initializer, so it is run here.
             using (var context = NewContext())
             {

@@ -43,7 +43,14 @@ namespace Quamelin.Tests
         private readonly DataFixture _data = new DataFixture();
         private readonly IContainer _container;
 
-        public WebTestSite()
+        public WebTestSite() : this(builder => { })
+        {
+        }
+
+        /// <summary>
+        /// A site whose container also has the given registrations (they replace the ones above).
+        /// </summary>
+        protected WebTestSite(Action<ContainerBuilder> register)
         {
             // Without an application path System.Web's configuration fails (NullReferenceException)
             // once HttpContext.Current is set outside a web server; EF starts before any request.
@@ -58,6 +65,7 @@ namespace Quamelin.Tests
             builder.RegisterControllers(typeof(MvcApplication).Assembly);
             builder.RegisterInstance(context).As<IDbContext>();
             builder.RegisterType<Users>().As<IUserService>();
+            register(builder);
             _container = builder.Build();
         }
 

@@ -14,11 +14,7 @@ namespace Quamelin.Apps.Forum.Services
         void Delete(ForumPermissionSet forumPermissionSet);
         ForumPermissionSet GetById(int id);
         ForumPermissionSet GetById(int id, bool fromCache);
-        /// <summary>
-        /// Matches on Description, not a separate name; if several sets in one area share a
-        /// description, whichever the repository returns first wins.
-        /// </summary>
-        ForumPermissionSet GetByName(int forumAreaId, string description);
+        ForumPermissionSet GetByName(int forumAreaId, string name);
         List<ForumPermissionSet> GetList(int forumAreaId);
     }
 
@@ -93,11 +89,11 @@ namespace Quamelin.Apps.Forum.Services
                 .FirstOrDefault(x => x.Id == id);
         }
 
-        public virtual ForumPermissionSet GetByName(int forumAreaId, string description)
+        public virtual ForumPermissionSet GetByName(int forumAreaId, string name)
         {
             return _forumPermissionSetRepository
                 .Table
-                .FirstOrDefault(x => x.ConfigurationId == forumAreaId && x.Description == description);
+                .FirstOrDefault(x => x.ConfigurationId == forumAreaId && x.Name == name);
         }
 
         public virtual List<ForumPermissionSet> GetList(int forumAreaId)

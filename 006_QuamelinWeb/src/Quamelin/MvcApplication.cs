@@ -87,7 +87,6 @@ namespace Quamelin
         public void RegisterGlobalFilters(GlobalFilterCollection filters)
         {
             filters.Add(new InstallFilter());
-            filters.Add(new HandleErrorAttribute { View = "~/Views/Error/Index.cshtml" });
         }
 
         /// <summary>

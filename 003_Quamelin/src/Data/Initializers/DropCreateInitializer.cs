@@ -76,7 +76,7 @@ namespace Quamelin.Data.Initializers
 
         /// <summary>
         /// What a fresh site needs: the site with its language, templates, theme, mail, settings,
-        /// the Text module definition, the account plugins and a home page with a Text module.
+        /// the Text module definition, the Forum app, the account plugins and a home page with a Text module.
         /// Ids the site and the text point to without a relationship are set once the rows exist.
         /// </summary>
         protected virtual void Seed(QuamelinContext context)
@@ -129,6 +129,8 @@ namespace Quamelin.Data.Initializers
             context.Set<PageTemplate>().Add(pageTemplate);
             context.Set<ModuleTemplate>().Add(moduleTemplate);
             context.Set<ModuleDefinition>().Add(textDefinition);
+            // The Forum app (Quamelin.Apps.Forum): the URL of its area and its admin start page.
+            context.Set<App>().Add(Audit(new App { Name = "Forum", Title = "Forum", Description = "Discussion forum", Folder = "Forum", Url = "Forum", AdminController = "Admin", AdminAction = "Index" }));
             context.Set<MailTemplate>().Add(register);
             context.Set<MailTemplate>().Add(passwordRecovery);
             context.Set<MailTemplate>().Add(changePassword);

@@ -64,5 +64,71 @@ namespace Quamelin.Resources.Plugins {
                 return ResourceManager.GetString("ChangePassword_Field_NewPasswordLengthErrorMessage", resourceCulture);
             }
         }
+
+        public static string ChangeEmail_Error_DuplicateEmail {
+            get {
+                return ResourceManager.GetString("ChangeEmail_Error_DuplicateEmail", resourceCulture);
+            }
+        }
+
+        public static string ChangeEmail_Field_Email {
+            get {
+                return ResourceManager.GetString("ChangeEmail_Field_Email", resourceCulture);
+            }
+        }
+
+        public static string ChangeEmail_Field_EmailNotValid {
+            get {
+                return ResourceManager.GetString("ChangeEmail_Field_EmailNotValid", resourceCulture);
+            }
+        }
+
+        public static string ChangePassword_Error_WrongPassword {
+            get {
+                return ResourceManager.GetString("ChangePassword_Error_WrongPassword", resourceCulture);
+            }
+        }
+
+        public static string EditProfile_Error_DuplicateProfileName {
+            get {
+                return ResourceManager.GetString("EditProfile_Error_DuplicateProfileName", resourceCulture);
+            }
+        }
+
+        public static string EditProfile_Field_DisplayName {
+            get {
+                return ResourceManager.GetString("EditProfile_Field_DisplayName", resourceCulture);
+            }
+        }
+
+        public static string EditProfile_Field_MembershipDate {
+            get {
+                return ResourceManager.GetString("EditProfile_Field_MembershipDate", resourceCulture);
+            }
+        }
+
+        public static string EditProfile_Field_MembershipEmail {
+            get {
+                return ResourceManager.GetString("EditProfile_Field_MembershipEmail", resourceCulture);
+            }
+        }
+
+        public static string EditProfile_Field_MembershipName {
+            get {
+                return ResourceManager.GetString("EditProfile_Field_MembershipName", resourceCulture);
+            }
+        }
+
+        public static string EditProfile_Field_ProfileName {
+            get {
+                return ResourceManager.GetString("EditProfile_Field_ProfileName", resourceCulture);
+            }
+        }
+
+        public static string EditProfile_Field_ProfileNameNotValid {
+            get {
+                return ResourceManager.GetString("EditProfile_Field_ProfileNameNotValid", resourceCulture);
+            }
+        }
     }
 }

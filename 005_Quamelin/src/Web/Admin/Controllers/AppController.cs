@@ -101,7 +101,7 @@ namespace Quamelin.Web.Admin.Controllers
                 _appService.Update(entity);
                 return RedirectToAction("List");
             }
-            return View(model);
+            return View("Edit", model);
         }
 
         /// <summary>

@@ -150,7 +150,7 @@ namespace Quamelin.Web.Admin.Controllers
                 _moduleService.Update(module, localizedModules);
                 return RedirectToAction("List");
             }
-            return View(model);
+            return View("Edit", model);
         }
 
         #endregion
@@ -191,7 +191,7 @@ namespace Quamelin.Web.Admin.Controllers
                 // is made.
                 if (module.ModuleTemplateId > 0)
                 {
-                    pageModule.ModuleTemplateName = _moduleTemplateService.GetById(module.ModuleTemplateId).Name;
+                    pageModule.ModuleTemplateName = _moduleTemplateService.GetById(module.ModuleTemplateId)?.Name;
                 }
                 pageModules.Add(pageModule);
             }
@@ -354,6 +354,10 @@ namespace Quamelin.Web.Admin.Controllers
         {
             var module = _moduleService.GetById(SiteId, model.SharedSettings.Id);
             var pageModule = _moduleService.GetForPageById(SiteId, model.PageSettings.Id);
+            if (module == null || pageModule == null)
+            {
+                throw new HttpException(404, "Page Module Not Found");
+            }
             if (ModelState.IsValid)
             {
                 model.SharedSettings.Authorized = GetPermissions();
@@ -388,7 +392,7 @@ namespace Quamelin.Web.Admin.Controllers
                 return RedirectToAction("PageModules", new { id = model.PageId });
             }
             model.Zones = GetZones(_pageService.GetById(SiteId, model.PageId));
-            return View(model);
+            return View("Settings", model);
         }
 
         [HttpPost]
@@ -405,9 +409,8 @@ namespace Quamelin.Web.Admin.Controllers
                 _moduleService.Delete(module);
                 return RedirectToAction("List");
             }
-            // An invalid form returns to Settings with the module id, while Settings expects a
-            // page module id.
-            return RedirectToAction("Settings", new { id = model.SharedSettings.Id });
+            // An invalid form returns to the module's Edit form, where Delete is posted from.
+            return RedirectToAction("Edit", new { id = model.SharedSettings.Id });
         }
 
         [HttpPost]
@@ -422,9 +425,9 @@ namespace Quamelin.Web.Admin.Controllers
             if (ModelState.IsValid)
             {
                 _moduleService.DeleteForPage(pageModule);
-                return RedirectToAction("List");
+                return RedirectToAction("PageModules", new { id = pageModule.PageId });
             }
-            return RedirectToAction("ModuleSettings", new { id = model.SharedSettings.Id });
+            return RedirectToAction("Settings", new { id = model.PageSettings.Id });
         }
 
         #endregion
@@ -539,7 +542,7 @@ namespace Quamelin.Web.Admin.Controllers
             // When no template is found, an empty model is used so the page still renders.
             if (pageTemplate == null) //if there is no default template, add empty model
             {
-                pageTemplate = new PageTemplateModel();
+                pageTemplate = new PageTemplateModel { Zones = "" };
             }
             return pageTemplate.Zones.Split(",".ToCharArray());
         }
@@ -548,13 +551,15 @@ namespace Quamelin.Web.Admin.Controllers
 
         /// <summary>
         /// Builds a comma-separated role list from the "SharedSettings.Authorized-{role}"
-        /// checkboxes, then always appends the admin and super-admin roles. For example, ticking
+        /// checkboxes of the pseudo roles All, Registered and Anonymous and of every membership
+        /// role, then always appends the admin and super-admin roles. For example, ticking
         /// only Editors gives "Editors,{RoleAdmin},{RoleSuperAdmin}".
         /// </summary>
+        [NonAction]
         public string GetPermissions()
         {
             var authorized = "";
-            var roles = _roleService.GetList();
+            var roles = new[] { "All", "Registered", "Anonymous" }.Concat(_roleService.GetList());
             foreach (var role in roles)
             {
                 // A checkbox helper posts "true,false" when ticked and "false" when not, so this

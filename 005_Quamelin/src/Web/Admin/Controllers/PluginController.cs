@@ -170,7 +170,7 @@ namespace Quamelin.Web.Admin.Controllers
                 _pluginService.Update(plugin, localizedPlugins);
                 return RedirectToAction("List");
             }
-            return View(model);
+            return View("Edit", model);
         }
         [HttpParamAction]
         [HttpPost]
@@ -193,14 +193,16 @@ namespace Quamelin.Web.Admin.Controllers
 
         /// <summary>
         /// Returns a comma-separated role list built from the checkboxes named "Authorized-" plus
-        /// the role name. MVC checkboxes post "true,false" when ticked, so Contains checks for
+        /// the role name, for the pseudo roles All, Registered and Anonymous and every membership
+        /// role. MVC checkboxes post "true,false" when ticked, so Contains checks for
         /// true. The admin and super-admin roles are always appended. For example, ticking Editors
         /// alone gives "Editors," followed by the admin role and the super-admin role.
         /// </summary>
+        [NonAction]
         public string GetPermissions()
         {
             var roles = "";
-            var allRoles = _roleService.GetList();
+            var allRoles = new[] { "All", "Registered", "Anonymous" }.Concat(_roleService.GetList());
             foreach (var role in allRoles)
             {
                 if (Request.Form["Authorized-" + @role].Contains("true"))

@@ -8,7 +8,7 @@ using Quamelin.Web.Admin.Extensions;
 using Quamelin.Web.Admin.Models;
 using Quamelin.Web.Framework.Controllers;
 using Quamelin.Web.Framework.DataAnnotations;
-using Quamelin.Web.Framework.Extensions;
+using Quamelin.Web.Framework;
 
 namespace Quamelin.Web.Admin.Controllers
 {
@@ -67,7 +67,8 @@ namespace Quamelin.Web.Admin.Controllers
             {
                 if (appId == -1)
                 {
-                    models = _pluginDefinitionService.GetListByAppId(-1).ToModels();
+                    // Definitions of no app are stored with AppId 0.
+                    models = _pluginDefinitionService.GetListByAppId(0).ToModels();
                 }
                 else
                 {
@@ -101,6 +102,7 @@ namespace Quamelin.Web.Admin.Controllers
             ViewBag.AppId = id;
             
             var model = new PluginDefinitionModel();
+            model.AppId = id;
             model.Apps = _appService.GetDictionary();
 
             return View(model);
@@ -109,6 +111,7 @@ namespace Quamelin.Web.Admin.Controllers
         [HttpPost]
         public ActionResult Create(PluginDefinitionModel model)
         {
+            model.Apps = _appService.GetDictionary();
             if (ModelState.IsValid)
             {
                 // Names must be unique across all definitions, not only within one app.
@@ -150,6 +153,7 @@ namespace Quamelin.Web.Admin.Controllers
         [HttpParamAction]
         public ActionResult Update(PluginDefinitionModel model)
         {
+            model.Apps = _appService.GetDictionary();
             var entity = _pluginDefinitionService.GetById(model.Id, false);
             if (entity == null)
             {
@@ -179,7 +183,7 @@ namespace Quamelin.Web.Admin.Controllers
 
                 return RedirectToAction("List");
             }
-            return View(model);
+            return View("Edit", model);
         }
 
         [HttpPost]

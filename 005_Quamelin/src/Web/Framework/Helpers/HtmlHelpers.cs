@@ -199,7 +199,7 @@ namespace Quamelin.Web.Framework.Helpers
                             y.Add().Text("ModuleTemplates").Url(urlHelper.Action("List", "ModuleTemplate")).HtmlAttributes(new { title = "Module Templates" });
                         });
                         x.Add().Text("Advanced").HtmlAttributes(new { title = "Advanced" }).Items(y => {
-                            y.Add().Text("Settings").Url(urlHelper.Action("Settings", "Advanced")).HtmlAttributes(new { title = "Settings" });
+                            y.Add().Text("Settings").Url(urlHelper.Action("Settings", "Setting")).HtmlAttributes(new { title = "Settings" });
                             y.Add().Text("Apps").Url(urlHelper.Action("List", "App")).HtmlAttributes(new { title = "Apps" });
                             y.Add().Text("Module Definitions").Url(urlHelper.Action("List", "ModuleDefinition")).HtmlAttributes(new { title = "Module Definitions" });
                             y.Add().Text("Plugin Definitions").Url(urlHelper.Action("List", "PluginDefinition")).HtmlAttributes(new { title = "Plugin Definitions" });

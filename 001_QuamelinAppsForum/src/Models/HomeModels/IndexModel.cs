@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace Quamelin.Apps.Forum.Models.HomeModels
+{
+    public class IndexModel
+    {
+        public List<ForumCategoryModel> Categories { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+using Quamelin.Web.Framework.Models;
+
+namespace Quamelin.Web.Admin.Models
+{
+    public class GroupModel : BaseModel
+    {
+    }
+}
