@@ -67,12 +67,12 @@ namespace Quamelin.Apps.Forum.Services.Moles
         /// </summary>
         /// <param name="target">The target object.</param>
         /// <returns>The Moles instance.</returns>
-        public MConfigurationService Bind(global::Quamelin.Apps.Forum.Services.Interfaces.IConfigurationService target) {
+        public MConfigurationService Bind(global::Quamelin.Apps.Forum.Services.IConfigurationService target) {
             // This routes the IConfigurationService members of target through the detours set on
             // this mole. It returns this so a test can bind and then set delegates in one
             // expression. The three type arguments must name the real class, this mole and the
             // interface, in that order.
-            global::Microsoft.Moles.Framework.Moles.MoleRuntime.Bind<global::Quamelin.Apps.Forum.Services.ConfigurationService, MConfigurationService, global::Quamelin.Apps.Forum.Services.Interfaces.IConfigurationService>(this, target);
+            global::Microsoft.Moles.Framework.Moles.MoleRuntime.Bind<global::Quamelin.Apps.Forum.Services.ConfigurationService, MConfigurationService, global::Quamelin.Apps.Forum.Services.IConfigurationService>(this, target);
             return this;
         }
         

@@ -7,7 +7,7 @@ namespace Quamelin.Web.Admin.Controllers.Moles {
     using System.Diagnostics;
     using System.Collections.Generic;
     using System.Web.ApplicationServices;
-    using Quamelin.Domain;
+    using Quamelin.Entities;
     using System.Linq;
     using Quamelin.Services;
     using System.Web;

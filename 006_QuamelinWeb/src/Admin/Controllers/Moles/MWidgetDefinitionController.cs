@@ -7,7 +7,6 @@ namespace Quamelin.Web.Admin.Controllers.Moles
 	using System.Web.Mvc;
 	using System.Web;
 	using Quamelin.Services;
-	using Quamelin.Web.Admin.ActionResults;
 	using Quamelin.Web.Admin.Models;
 	
 	

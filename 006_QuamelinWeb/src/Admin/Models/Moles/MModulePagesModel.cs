@@ -74,11 +74,11 @@ namespace Quamelin.Web.Admin.Models.Moles
 			[MoleMethod(@"get_Module", (MoleBindingFlags)20)]
 			set
 			{
-				// The delegate takes no instance argument, so it is cast to the two-argument form
-				// and uncurried. The resulting detour receives the real object first and ignores
+				// The delegate takes no instance argument, so it is uncurried to the two-argument form.
+				// The resulting detour receives the real object first and ignores
 				// it, and it is registered against this.Instance only. Other objects of the type
 				// keep their own getter.
-				MoleRuntime.SetMolePublicInstance(((MolesDelegates.Func<global::Quamelin.Web.Admin.Models.ModulePagesModel, global::Quamelin.Web.Admin.Models.ModuleModel>)(value)).UnCurry(), typeof(global::Quamelin.Web.Admin.Models.ModulePagesModel), this.Instance, @"get_Module");
+				MoleRuntime.SetMolePublicInstance(value.UnCurry<global::Quamelin.Web.Admin.Models.ModulePagesModel, global::Quamelin.Web.Admin.Models.ModuleModel>(), typeof(global::Quamelin.Web.Admin.Models.ModulePagesModel), this.Instance, @"get_Module");
 			}
 		}
 		
@@ -91,7 +91,7 @@ namespace Quamelin.Web.Admin.Models.Moles
 				// The parameter type is passed so the runtime picks set_Module with a ModuleModel
 				// argument. Like the getter stub, the detour is bound to this.Instance alone, and
 				// the receiver is dropped after uncurrying.
-				MoleRuntime.SetMolePublicInstance(((MolesDelegates.Action<global::Quamelin.Web.Admin.Models.ModulePagesModel, global::Quamelin.Web.Admin.Models.ModuleModel>)(value)).UnCurry(), typeof(global::Quamelin.Web.Admin.Models.ModulePagesModel), this.Instance, @"set_Module", typeof(global::Quamelin.Web.Admin.Models.ModuleModel));
+				MoleRuntime.SetMolePublicInstance(value.UnCurry<global::Quamelin.Web.Admin.Models.ModulePagesModel, global::Quamelin.Web.Admin.Models.ModuleModel>(), typeof(global::Quamelin.Web.Admin.Models.ModulePagesModel), this.Instance, @"set_Module", typeof(global::Quamelin.Web.Admin.Models.ModuleModel));
 			}
 		}
 		
@@ -104,7 +104,7 @@ namespace Quamelin.Web.Admin.Models.Moles
 				// Same uncurry pattern as the Module getter. The returned List is whatever the
 				// delegate yields, so repeated reads return the same object only if the delegate
 				// caches it.
-				MoleRuntime.SetMolePublicInstance(((MolesDelegates.Func<global::Quamelin.Web.Admin.Models.ModulePagesModel, System.Collections.Generic.List<global::Quamelin.Web.Admin.Models.PageModuleModel>>)(value)).UnCurry(), typeof(global::Quamelin.Web.Admin.Models.ModulePagesModel), this.Instance, @"get_PageModules");
+				MoleRuntime.SetMolePublicInstance(value.UnCurry<global::Quamelin.Web.Admin.Models.ModulePagesModel, System.Collections.Generic.List<global::Quamelin.Web.Admin.Models.PageModuleModel>>(), typeof(global::Quamelin.Web.Admin.Models.ModulePagesModel), this.Instance, @"get_PageModules");
 			}
 		}
 		
@@ -115,7 +115,7 @@ namespace Quamelin.Web.Admin.Models.Moles
 			set
 			{
 				// The List type argument selects set_PageModules for this.Instance only.
-				MoleRuntime.SetMolePublicInstance(((MolesDelegates.Action<global::Quamelin.Web.Admin.Models.ModulePagesModel, System.Collections.Generic.List<global::Quamelin.Web.Admin.Models.PageModuleModel>>)(value)).UnCurry(), typeof(global::Quamelin.Web.Admin.Models.ModulePagesModel), this.Instance, @"set_PageModules", typeof(System.Collections.Generic.List<global::Quamelin.Web.Admin.Models.PageModuleModel>));
+				MoleRuntime.SetMolePublicInstance(value.UnCurry<global::Quamelin.Web.Admin.Models.ModulePagesModel, System.Collections.Generic.List<global::Quamelin.Web.Admin.Models.PageModuleModel>>(), typeof(global::Quamelin.Web.Admin.Models.ModulePagesModel), this.Instance, @"set_PageModules", typeof(System.Collections.Generic.List<global::Quamelin.Web.Admin.Models.PageModuleModel>));
 			}
 		}
 		

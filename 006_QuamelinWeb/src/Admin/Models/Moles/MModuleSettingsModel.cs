@@ -71,10 +71,10 @@ namespace Quamelin.Web.Admin.Models.Moles
 			[MoleMethod(@"get_LocalizedModules", (MoleBindingFlags)20)]
 			set
 			{
-				// The instance-free delegate is cast to the two-argument form and uncurried, so
+				// The instance-free delegate is uncurried to the two-argument form, so
 				// the runtime passes the receiver and the wrapper discards it. Registration is
 				// against this.Instance, leaving other objects untouched.
-				MoleRuntime.SetMolePublicInstance(((MolesDelegates.Func<global::Quamelin.Web.Admin.Models.ModuleSettingsModel, System.Collections.Generic.List<global::Quamelin.Web.Admin.Models.LocalizedModuleModel>>)(value)).UnCurry(), typeof(global::Quamelin.Web.Admin.Models.ModuleSettingsModel), this.Instance, @"get_LocalizedModules");
+				MoleRuntime.SetMolePublicInstance(value.UnCurry<global::Quamelin.Web.Admin.Models.ModuleSettingsModel, System.Collections.Generic.List<global::Quamelin.Web.Admin.Models.LocalizedModuleModel>>(), typeof(global::Quamelin.Web.Admin.Models.ModuleSettingsModel), this.Instance, @"get_LocalizedModules");
 			}
 		}
 		
@@ -86,7 +86,7 @@ namespace Quamelin.Web.Admin.Models.Moles
 			{
 				// The parameter type picks set_LocalizedModules with a List argument. The detour
 				// covers this.Instance only.
-				MoleRuntime.SetMolePublicInstance(((MolesDelegates.Action<global::Quamelin.Web.Admin.Models.ModuleSettingsModel, System.Collections.Generic.List<global::Quamelin.Web.Admin.Models.LocalizedModuleModel>>)(value)).UnCurry(), typeof(global::Quamelin.Web.Admin.Models.ModuleSettingsModel), this.Instance, @"set_LocalizedModules", typeof(System.Collections.Generic.List<global::Quamelin.Web.Admin.Models.LocalizedModuleModel>));
+				MoleRuntime.SetMolePublicInstance(value.UnCurry<global::Quamelin.Web.Admin.Models.ModuleSettingsModel, System.Collections.Generic.List<global::Quamelin.Web.Admin.Models.LocalizedModuleModel>>(), typeof(global::Quamelin.Web.Admin.Models.ModuleSettingsModel), this.Instance, @"set_LocalizedModules", typeof(System.Collections.Generic.List<global::Quamelin.Web.Admin.Models.LocalizedModuleModel>));
 			}
 		}
 		
@@ -98,7 +98,7 @@ namespace Quamelin.Web.Admin.Models.Moles
 			{
 				// Same uncurry pattern, bound to this.Instance. The List returned is whatever the
 				// delegate supplies on each call.
-				MoleRuntime.SetMolePublicInstance(((MolesDelegates.Func<global::Quamelin.Web.Admin.Models.ModuleSettingsModel, System.Collections.Generic.List<global::Quamelin.Web.Admin.Models.LocalizedPageModuleModel>>)(value)).UnCurry(), typeof(global::Quamelin.Web.Admin.Models.ModuleSettingsModel), this.Instance, @"get_LocalizedPageModules");
+				MoleRuntime.SetMolePublicInstance(value.UnCurry<global::Quamelin.Web.Admin.Models.ModuleSettingsModel, System.Collections.Generic.List<global::Quamelin.Web.Admin.Models.LocalizedPageModuleModel>>(), typeof(global::Quamelin.Web.Admin.Models.ModuleSettingsModel), this.Instance, @"get_LocalizedPageModules");
 			}
 		}
 		
@@ -110,7 +110,7 @@ namespace Quamelin.Web.Admin.Models.Moles
 			{
 				// Bound to this.Instance, and the List type disambiguates the setter overload
 				// lookup.
-				MoleRuntime.SetMolePublicInstance(((MolesDelegates.Action<global::Quamelin.Web.Admin.Models.ModuleSettingsModel, System.Collections.Generic.List<global::Quamelin.Web.Admin.Models.LocalizedPageModuleModel>>)(value)).UnCurry(), typeof(global::Quamelin.Web.Admin.Models.ModuleSettingsModel), this.Instance, @"set_LocalizedPageModules", typeof(System.Collections.Generic.List<global::Quamelin.Web.Admin.Models.LocalizedPageModuleModel>));
+				MoleRuntime.SetMolePublicInstance(value.UnCurry<global::Quamelin.Web.Admin.Models.ModuleSettingsModel, System.Collections.Generic.List<global::Quamelin.Web.Admin.Models.LocalizedPageModuleModel>>(), typeof(global::Quamelin.Web.Admin.Models.ModuleSettingsModel), this.Instance, @"set_LocalizedPageModules", typeof(System.Collections.Generic.List<global::Quamelin.Web.Admin.Models.LocalizedPageModuleModel>));
 			}
 		}
 		
@@ -123,7 +123,7 @@ namespace Quamelin.Web.Admin.Models.Moles
 				// PageId is an int, so a detour that is never set leaves the real getter in place.
 				// A detour returning 0 is indistinguishable from an unset page id to callers that
 				// test for zero.
-				MoleRuntime.SetMolePublicInstance(((MolesDelegates.Func<global::Quamelin.Web.Admin.Models.ModuleSettingsModel, int>)(value)).UnCurry(), typeof(global::Quamelin.Web.Admin.Models.ModuleSettingsModel), this.Instance, @"get_PageId");
+				MoleRuntime.SetMolePublicInstance(value.UnCurry<global::Quamelin.Web.Admin.Models.ModuleSettingsModel, int>(), typeof(global::Quamelin.Web.Admin.Models.ModuleSettingsModel), this.Instance, @"get_PageId");
 			}
 		}
 		
@@ -135,7 +135,7 @@ namespace Quamelin.Web.Admin.Models.Moles
 			{
 				// typeof(int) selects set_PageId. The delegate receives the int unboxed, for
 				// this.Instance only.
-				MoleRuntime.SetMolePublicInstance(((MolesDelegates.Action<global::Quamelin.Web.Admin.Models.ModuleSettingsModel, int>)(value)).UnCurry(), typeof(global::Quamelin.Web.Admin.Models.ModuleSettingsModel), this.Instance, @"set_PageId", typeof(int));
+				MoleRuntime.SetMolePublicInstance(value.UnCurry<global::Quamelin.Web.Admin.Models.ModuleSettingsModel, int>(), typeof(global::Quamelin.Web.Admin.Models.ModuleSettingsModel), this.Instance, @"set_PageId", typeof(int));
 			}
 		}
 		
@@ -147,7 +147,7 @@ namespace Quamelin.Web.Admin.Models.Moles
 			{
 				// The delegate may return null, and callers of PageName then see null exactly as
 				// the delegate gives it.
-				MoleRuntime.SetMolePublicInstance(((MolesDelegates.Func<global::Quamelin.Web.Admin.Models.ModuleSettingsModel, string>)(value)).UnCurry(), typeof(global::Quamelin.Web.Admin.Models.ModuleSettingsModel), this.Instance, @"get_PageName");
+				MoleRuntime.SetMolePublicInstance(value.UnCurry<global::Quamelin.Web.Admin.Models.ModuleSettingsModel, string>(), typeof(global::Quamelin.Web.Admin.Models.ModuleSettingsModel), this.Instance, @"get_PageName");
 			}
 		}
 		
@@ -158,7 +158,7 @@ namespace Quamelin.Web.Admin.Models.Moles
 			set
 			{
 				// typeof(string) selects set_PageName, bound to this.Instance.
-				MoleRuntime.SetMolePublicInstance(((MolesDelegates.Action<global::Quamelin.Web.Admin.Models.ModuleSettingsModel, string>)(value)).UnCurry(), typeof(global::Quamelin.Web.Admin.Models.ModuleSettingsModel), this.Instance, @"set_PageName", typeof(string));
+				MoleRuntime.SetMolePublicInstance(value.UnCurry<global::Quamelin.Web.Admin.Models.ModuleSettingsModel, string>(), typeof(global::Quamelin.Web.Admin.Models.ModuleSettingsModel), this.Instance, @"set_PageName", typeof(string));
 			}
 		}
 		
@@ -170,7 +170,7 @@ namespace Quamelin.Web.Admin.Models.Moles
 			{
 				// PageSettings returns a PageModuleModel. Bound to this.Instance through the
 				// uncurried delegate.
-				MoleRuntime.SetMolePublicInstance(((MolesDelegates.Func<global::Quamelin.Web.Admin.Models.ModuleSettingsModel, global::Quamelin.Web.Admin.Models.PageModuleModel>)(value)).UnCurry(), typeof(global::Quamelin.Web.Admin.Models.ModuleSettingsModel), this.Instance, @"get_PageSettings");
+				MoleRuntime.SetMolePublicInstance(value.UnCurry<global::Quamelin.Web.Admin.Models.ModuleSettingsModel, global::Quamelin.Web.Admin.Models.PageModuleModel>(), typeof(global::Quamelin.Web.Admin.Models.ModuleSettingsModel), this.Instance, @"get_PageSettings");
 			}
 		}
 		
@@ -182,7 +182,7 @@ namespace Quamelin.Web.Admin.Models.Moles
 			{
 				// The PageModuleModel parameter type selects the setter. The detour covers
 				// this.Instance only.
-				MoleRuntime.SetMolePublicInstance(((MolesDelegates.Action<global::Quamelin.Web.Admin.Models.ModuleSettingsModel, global::Quamelin.Web.Admin.Models.PageModuleModel>)(value)).UnCurry(), typeof(global::Quamelin.Web.Admin.Models.ModuleSettingsModel), this.Instance, @"set_PageSettings", typeof(global::Quamelin.Web.Admin.Models.PageModuleModel));
+				MoleRuntime.SetMolePublicInstance(value.UnCurry<global::Quamelin.Web.Admin.Models.ModuleSettingsModel, global::Quamelin.Web.Admin.Models.PageModuleModel>(), typeof(global::Quamelin.Web.Admin.Models.ModuleSettingsModel), this.Instance, @"set_PageSettings", typeof(global::Quamelin.Web.Admin.Models.PageModuleModel));
 			}
 		}
 		
@@ -194,7 +194,7 @@ namespace Quamelin.Web.Admin.Models.Moles
 			{
 				// SharedSettings returns a ModuleModel. Bound to this.Instance through the
 				// uncurried delegate.
-				MoleRuntime.SetMolePublicInstance(((MolesDelegates.Func<global::Quamelin.Web.Admin.Models.ModuleSettingsModel, global::Quamelin.Web.Admin.Models.ModuleModel>)(value)).UnCurry(), typeof(global::Quamelin.Web.Admin.Models.ModuleSettingsModel), this.Instance, @"get_SharedSettings");
+				MoleRuntime.SetMolePublicInstance(value.UnCurry<global::Quamelin.Web.Admin.Models.ModuleSettingsModel, global::Quamelin.Web.Admin.Models.ModuleModel>(), typeof(global::Quamelin.Web.Admin.Models.ModuleSettingsModel), this.Instance, @"get_SharedSettings");
 			}
 		}
 		
@@ -205,7 +205,7 @@ namespace Quamelin.Web.Admin.Models.Moles
 			set
 			{
 				// The ModuleModel parameter type selects set_SharedSettings for this.Instance.
-				MoleRuntime.SetMolePublicInstance(((MolesDelegates.Action<global::Quamelin.Web.Admin.Models.ModuleSettingsModel, global::Quamelin.Web.Admin.Models.ModuleModel>)(value)).UnCurry(), typeof(global::Quamelin.Web.Admin.Models.ModuleSettingsModel), this.Instance, @"set_SharedSettings", typeof(global::Quamelin.Web.Admin.Models.ModuleModel));
+				MoleRuntime.SetMolePublicInstance(value.UnCurry<global::Quamelin.Web.Admin.Models.ModuleSettingsModel, global::Quamelin.Web.Admin.Models.ModuleModel>(), typeof(global::Quamelin.Web.Admin.Models.ModuleSettingsModel), this.Instance, @"set_SharedSettings", typeof(global::Quamelin.Web.Admin.Models.ModuleModel));
 			}
 		}
 		
@@ -217,7 +217,7 @@ namespace Quamelin.Web.Admin.Models.Moles
 			{
 				// The array returned by the delegate reaches callers as is. Sharing one array
 				// across calls lets a caller's edits show up in later reads.
-				MoleRuntime.SetMolePublicInstance(((MolesDelegates.Func<global::Quamelin.Web.Admin.Models.ModuleSettingsModel, string[]>)(value)).UnCurry(), typeof(global::Quamelin.Web.Admin.Models.ModuleSettingsModel), this.Instance, @"get_Zones");
+				MoleRuntime.SetMolePublicInstance(value.UnCurry<global::Quamelin.Web.Admin.Models.ModuleSettingsModel, string[]>(), typeof(global::Quamelin.Web.Admin.Models.ModuleSettingsModel), this.Instance, @"get_Zones");
 			}
 		}
 		
@@ -228,7 +228,7 @@ namespace Quamelin.Web.Admin.Models.Moles
 			set
 			{
 				// typeof(string[]) selects set_Zones, bound to this.Instance.
-				MoleRuntime.SetMolePublicInstance(((MolesDelegates.Action<global::Quamelin.Web.Admin.Models.ModuleSettingsModel, string[]>)(value)).UnCurry(), typeof(global::Quamelin.Web.Admin.Models.ModuleSettingsModel), this.Instance, @"set_Zones", typeof(string[]));
+				MoleRuntime.SetMolePublicInstance(value.UnCurry<global::Quamelin.Web.Admin.Models.ModuleSettingsModel, string[]>(), typeof(global::Quamelin.Web.Admin.Models.ModuleSettingsModel), this.Instance, @"set_Zones", typeof(string[]));
 			}
 		}
 		

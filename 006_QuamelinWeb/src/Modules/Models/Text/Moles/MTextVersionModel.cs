@@ -6,7 +6,7 @@ namespace Quamelin.Web.Modules.Models.Text.Moles {
     using System;
     using System.Diagnostics;
     using System.Web.ApplicationServices;
-    using Quamelin.Domain;
+    using Quamelin.Entities;
     using Quamelin.Services;
     using System.Web;
     using Quamelin.Web.Modules.Models.Text;
