@@ -36,7 +36,7 @@ namespace Quamelin.Tests
         [Fact]
         public void ModuleDefinition_CreateGridUpdateDelete()
         {
-            _site.Admin<ModuleDefinitionController>().Create(new ModuleDefinitionModel { Name = "Gallery", Title = "Gallery", Controller = "C", Action = "A" });
+            _site.Admin<ModuleDefinitionController>().Create(new ModuleDefinitionModel { AppId = -1, Name = "Gallery", Title = "Gallery", Controller = "C", Action = "A" });
             var model = ((List<ModuleDefinitionModel>)_site.Admin<ModuleDefinitionController>().Grid(-1).Model).Single(d => d.Name == "Gallery");
             Assert.Equal("Default", model.AppTitle);
 

@@ -100,6 +100,7 @@ namespace Quamelin.Data.Initializers
             var moduleTemplate = Audit(new ModuleTemplate { Name = AppSettings.DefaultModuleTemplate, ViewName = AppSettings.DefaultModuleTemplate });
             var textDefinition = Audit(new ModuleDefinition
             {
+                AppId = -1,
                 Name = "Text",
                 Title = "Text",
                 Description = "Formatted text",
@@ -242,6 +243,7 @@ namespace Quamelin.Data.Initializers
         {
             var definition = Audit(new PluginDefinition
             {
+                AppId = -1,
                 Name = name,
                 MenuText = menuText,
                 DashboardText = menuText,

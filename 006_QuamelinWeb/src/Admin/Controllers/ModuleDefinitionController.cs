@@ -59,8 +59,7 @@ namespace Quamelin.Web.Admin.Controllers
             }
             else if (appId == -1)
             {
-                // Definitions of no app are stored with AppId 0.
-                models = _moduleDefinitionService.GetListByAppId(0).ToModels();
+                models = _moduleDefinitionService.GetListByAppId(-1).ToModels();
             }
             else
             {

@@ -60,8 +60,7 @@ namespace Quamelin.Web.Admin.Controllers
             }
             else if (appId == -1)
             {
-                // Definitions of no app are stored with AppId 0.
-                models = _widgetDefinitionService.GetListByAppId(0).ToModels();
+                models = _widgetDefinitionService.GetListByAppId(-1).ToModels();
             }
             else
             {

@@ -67,8 +67,7 @@ namespace Quamelin.Web.Admin.Controllers
             {
                 if (appId == -1)
                 {
-                    // Definitions of no app are stored with AppId 0.
-                    models = _pluginDefinitionService.GetListByAppId(0).ToModels();
+                    models = _pluginDefinitionService.GetListByAppId(-1).ToModels();
                 }
                 else
                 {
