@@ -12,8 +12,6 @@ namespace Quamelin.Services
         Language GetById(int SiteId, int Id, bool UseCache);
         Language GetByName(int SiteId, string Name);
         Language GetByName(int SiteId, string Name, bool UseCache);
-        Language GetByCultureName(int SiteId, string CultureName);
-        Language GetByCultureName(int SiteId, string CultureName, bool UseCache);
         Language GetByUrl(int SiteId, string Url);
         Language GetByUrl(int SiteId, string Url, bool UseCache);
         List<Language> GetList(int SiteId);

@@ -25,7 +25,6 @@ namespace Quamelin.Services
         List<Module> GetListForAllPages(int siteId);
         List<PageModule> GetListForModule(int moduleId);
         List<PageModule> GetListForPage(int siteId, int pageId);
-        List<LocalizedPageModule> GetLocalizedListForPage(int pageModuleId);
         List<Module> GetListForExisting(int SiteId, int ExcludePageId);
         List<PageModule> GetPageModules(int SiteId, int PageId, int LanguageId);
     }

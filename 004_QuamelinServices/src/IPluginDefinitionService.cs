@@ -15,6 +15,5 @@ namespace Quamelin.Services
         List<PluginDefinition> GetList();
         List<PluginDefinition> GetList(bool UseCache);
         List<PluginDefinition> GetListByAppId(int AppId);
-        List<PluginDefinition> GetListByAppId(int AppId, bool UseCache);
     }
 }

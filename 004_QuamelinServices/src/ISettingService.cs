@@ -8,7 +8,6 @@ namespace Quamelin.Services
         Setting Create(Setting entity);
         void Update(Setting entity);
         void Save<T>(T settings) where T : ISettings;
-        void Set<T>(string name, T value);
         void Delete(Setting entity);
         Setting GetById(int Id);
         Setting GetById(int Id, bool UseCache);

@@ -15,8 +15,6 @@ namespace Quamelin.Services
         Text GetById(int id);
         Text GetByModuleId(int siteId, int moduleId);
         TextVersion GetVersionById(int id);
-        LocalizedTextVersion GetLocalizedVersionByVersionId(int versionId, int languageId);
-        LocalizedTextVersion GetLocalizedVersionById(int id);
         string GetText(int SiteId, int ModuleId, int LanguageId);
         List<Text> GetList(int siteId);
         List<TextVersion> GetVersionList(int textId);
