@@ -189,18 +189,21 @@ namespace Quamelin.Services
 
             if (Action == "UP")
             {
-                // The neighbour is found by the exact adjacent SortOrder value, so this relies on
-                // the site's sort orders being consecutive.
-                tl = _GetBySortOrder(SiteId, cl.SortOrder - 1);
-                NewSortOrder = cl.SortOrder - 1;
-                tl_NewSortOrder = tl.SortOrder + 1;
+                // The neighbour is the nearest language before or after this one, whatever gaps
+                // the site's sort orders have.
+                tl = _GetList(SiteId).LastOrDefault(o => o.SortOrder < cl.SortOrder);
             }
             else
             {
-                tl = _GetBySortOrder(SiteId, cl.SortOrder + 1);
-                NewSortOrder = cl.SortOrder + 1;
-                tl_NewSortOrder = tl.SortOrder - 1;
+                tl = _GetList(SiteId).FirstOrDefault(o => o.SortOrder > cl.SortOrder);
             }
+
+            // At either end of the list there is no neighbour, and nothing moves.
+            if (tl == null)
+                return;
+
+            NewSortOrder = tl.SortOrder;
+            tl_NewSortOrder = cl.SortOrder;
 
             cl.SortOrder = NewSortOrder;
             tl.SortOrder = tl_NewSortOrder;
@@ -246,18 +249,6 @@ namespace Quamelin.Services
             var query = from item in _languageRepository.Table
                         where item.SiteId == siteId &&
                         item.Url == url
-                        select item;
-
-            return query.FirstOrDefault();
-        }
-        /// <summary>
-        /// If more than one language has this SortOrder, FirstOrDefault returns any one of them.
-        /// </summary>
-        private Language _GetBySortOrder(int siteId, int sortOrder)
-        {
-            var query = from item in _languageRepository.Table
-                        where item.SiteId == siteId &&
-                        item.SortOrder == sortOrder
                         select item;
 
             return query.FirstOrDefault();

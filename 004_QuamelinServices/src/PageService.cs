@@ -165,20 +165,24 @@ namespace Quamelin.Services
         }
 
         /// <summary>
-        /// Swaps SortOrder with the sibling (same parent) one place up ("UP") or down (any other
-        /// action); nothing moves at either end.
+        /// Swaps SortOrder with the nearest sibling (same parent) up ("UP") or down (any other
+        /// action), whatever gaps the orders have; nothing moves at either end.
         /// </summary>
         public virtual void Move(int siteId, int id, string action)
         {
             var page = GetById(siteId, id);
-            var sortOrder = action == "UP" ? page.SortOrder - 1 : page.SortOrder + 1;
-            var other = _pageRepository.Table
-                .Where(item => item.SiteId == siteId && item.ParentId == page.ParentId && item.SortOrder == sortOrder)
-                .FirstOrDefault();
+            var siblings = _pageRepository.Table
+                .Where(item => item.SiteId == siteId && item.ParentId == page.ParentId)
+                .OrderBy(item => item.SortOrder)
+                .ToList();
+            var other = action == "UP"
+                ? siblings.LastOrDefault(item => item.SortOrder < page.SortOrder)
+                : siblings.FirstOrDefault(item => item.SortOrder > page.SortOrder);
 
             if (other == null)
                 return;
 
+            var sortOrder = other.SortOrder;
             other.SortOrder = page.SortOrder;
             page.SortOrder = sortOrder;
 

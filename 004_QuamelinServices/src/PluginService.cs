@@ -182,25 +182,29 @@ namespace Quamelin.Services
             var anotherPlugin = new Plugin();
             int newSortOrder;
             int anotherNewSortOrder;
+            // The neighbours are the plugins of the same type, as the grid shows them.
+            var plugins = GetList(SiteId, (PluginType)plugin.PluginDefinition.TypeId);
 
             // Set new sort orders
             if (Action == "UP")
             {
-                // Moving up swaps places with the plugin one position above. For example, a plugin
-                // at 4 goes to 3 and the one at 3 goes to 4. This assumes sort orders are
-                // consecutive within a site.
-                anotherPlugin = _GetBySortOrder(SiteId, plugin.SortOrder - 1);
-                newSortOrder = plugin.SortOrder - 1;
-                anotherNewSortOrder = anotherPlugin.SortOrder + 1;
+                // Moving up swaps places with the nearest plugin above. For example, a plugin at 4
+                // goes to 2 and the one at 2 goes to 4 when nothing is at 3.
+                anotherPlugin = plugins.LastOrDefault(item => item.SortOrder < plugin.SortOrder);
             }
             else
             {
-                // Any Action other than "UP" moves the plugin down by swapping it with the plugin
-                // one position below.
-                anotherPlugin = _GetBySortOrder(SiteId, plugin.SortOrder + 1);
-                newSortOrder = plugin.SortOrder + 1;
-                anotherNewSortOrder = anotherPlugin.SortOrder - 1;
+                // Any Action other than "UP" moves the plugin down by swapping it with the nearest
+                // plugin below.
+                anotherPlugin = plugins.FirstOrDefault(item => item.SortOrder > plugin.SortOrder);
             }
+
+            // At either end of the list there is no neighbour, and nothing moves.
+            if (anotherPlugin == null)
+                return;
+
+            newSortOrder = anotherPlugin.SortOrder;
+            anotherNewSortOrder = plugin.SortOrder;
 
             // Update plugins
             plugin.SortOrder = newSortOrder;
@@ -213,14 +217,6 @@ namespace Quamelin.Services
             // Sort order decides list order, so the cached lists of every type and language for
             // this site are cleared.
             _cacheManager.RemoveByPattern(String.Format(CacheKeyPattern, SiteId));
-        }
-
-        private Plugin _GetBySortOrder(int siteId, int sortOrder)
-        {
-            var query = from item in _pluginRepository.Table
-                        where item.SiteId == siteId && item.SortOrder == sortOrder
-                        select item;
-            return query.FirstOrDefault();
         }
 
         private List<Plugin> _GetSitePlugins(int siteId, PluginType pluginType, int languageId)

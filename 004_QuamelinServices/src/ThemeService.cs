@@ -125,18 +125,21 @@ namespace Quamelin.Services
         }
 
         /// <summary>
-        /// Swaps SortOrder with the theme one place up ("UP") or down (any other action); nothing
-        /// moves at either end of the list.
+        /// Swaps SortOrder with the nearest theme up ("UP") or down (any other action), whatever
+        /// gaps the orders have; nothing moves at either end of the list.
         /// </summary>
         public virtual void Move(int Id, string Action)
         {
             var theme = _themeRepository.Table.Where(item => item.Id == Id).FirstOrDefault();
-            var sortOrder = Action == "UP" ? theme.SortOrder - 1 : theme.SortOrder + 1;
-            var other = _themeRepository.Table.Where(item => item.SortOrder == sortOrder).FirstOrDefault();
+            var themes = _GetList();
+            var other = Action == "UP"
+                ? themes.LastOrDefault(item => item.SortOrder < theme.SortOrder)
+                : themes.FirstOrDefault(item => item.SortOrder > theme.SortOrder);
 
             if (other == null)
                 return;
 
+            var sortOrder = other.SortOrder;
             other.SortOrder = theme.SortOrder;
             theme.SortOrder = sortOrder;
 

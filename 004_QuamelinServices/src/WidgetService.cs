@@ -160,25 +160,26 @@ namespace Quamelin.Services
             var _newSortOrder = 0;
             var _spareSortOrder = 0;
             var widgetSpare = new Widget();
+            // The neighbours are the widgets of the same type, as the grid shows them.
+            var widgets = GetList(SiteId, (WidgetType)widget.WidgetDefinition.TypeId);
 
             if (Action == "UP")
             {
-                // Null at the top or bottom of the order, or when the orders have a gap, which
-                // makes the next line throw.
-                widgetSpare = _GetBySortOrder(SiteId, widget.SortOrder - 1);
-                _newSortOrder = widget.SortOrder - 1;
-                // Equals the moved widget's old order, e.g. moving 5 up gives it 4 and gives the
-                // widget at 4 the value 5.
-                _spareSortOrder = widgetSpare.SortOrder + 1;
+                // The nearest widget above, whatever gaps the orders have, e.g. moving 5 up past
+                // the widget at 3 gives it 3 and gives that widget 5.
+                widgetSpare = widgets.LastOrDefault(item => item.SortOrder < widget.SortOrder);
             }
             else
             {
-                // Looks up by site only, not by widget type, so the neighbour may be of another
-                // type.
-                widgetSpare = _GetBySortOrder(SiteId, widget.SortOrder + 1);
-                _newSortOrder = widget.SortOrder + 1;
-                _spareSortOrder = widgetSpare.SortOrder - 1;
+                widgetSpare = widgets.FirstOrDefault(item => item.SortOrder > widget.SortOrder);
             }
+
+            // Null at the top or bottom of the list: nothing moves.
+            if (widgetSpare == null)
+                return;
+
+            _newSortOrder = widgetSpare.SortOrder;
+            _spareSortOrder = widget.SortOrder;
 
             widget.SortOrder = _newSortOrder;
             widgetSpare.SortOrder = _spareSortOrder;
@@ -192,11 +193,6 @@ namespace Quamelin.Services
         }
 
         #region private
-
-        private Widget _GetBySortOrder(int siteId, int sortOrder)
-        {
-            return _pluginRepository.Table.Where(item => item.SiteId == siteId && item.SortOrder == sortOrder).FirstOrDefault();
-        }
 
         private List<Widget> _GetSiteWidgets(int siteId, WidgetType widgetType, int languageId)
         {

@@ -92,38 +92,93 @@ namespace Quamelin.Tests
                 () => pages.Update(pages.GetById(_siteId, _context.Set<Site>().Find(_siteId).HomePageId), new List<LocalizedPage>()));
         }
 
+        /// <summary>
+        /// Each grid's items stand at 1, 4 and 6, as after deletes and typed sort orders: Up and
+        /// Down pass the nearest item of the same list, and nothing moves at either end.
+        /// </summary>
         [Fact]
-        public void Move_SwapsSortOrderWithNeighbour_AndStopsAtTheEnds()
+        public void Move_PassesTheNearestItemOfTheSameList_WhateverTheGaps()
         {
-            var plugins = new PluginService(Repo<Plugin>(), Repo<LocalizedPlugin>(), _cache);
-            var first = plugins.GetList(_siteId)[0];
-            plugins.Move(_siteId, first.Id, "DOWN");
-            Assert.Equal(1, plugins.GetList(_siteId).IndexOf(first));
-            plugins.Move(_siteId, first.Id, "UP");
-            Assert.Equal(first, plugins.GetList(_siteId)[0]);
+            // A site of its own: the other tests of this class add to site 1.
+            var site = Audit(new Site { Name = "Moves" });
+            Repo<Site>().Create(site);
 
+            var languages = new LanguageService(Repo<Language>(), _cache, null);
+            var language = new Func<string, int, Language>((url, sortOrder) => Audit(new Language { SiteId = site.Id, Name = url, CultureName = url, CultureNativeName = url, CultureEnglishName = url, Url = url, SortOrder = sortOrder }));
+            var a = languages.Create(language("a", 1));
+            var b = languages.Create(language("b", 4));
+            var c = languages.Create(language("c", 6));
+            languages.Move(site.Id, c.Id, "UP");
+            languages.Move(site.Id, a.Id, "UP");
+            languages.Move(site.Id, b.Id, "DOWN");
+            languages.Move(site.Id, a.Id, "DOWN");
+            Assert.Equal(new[] { "c", "a", "b" }, languages.GetList(site.Id, false).Select(l => l.Url));
+            Assert.Equal(new[] { 1, 4, 6 }, languages.GetList(site.Id, false).Select(l => l.SortOrder));
+
+            // A plugin of another type between them is passed over and keeps its place.
+            var plugins = new PluginService(Repo<Plugin>(), Repo<LocalizedPlugin>(), _cache);
+            var plugin = new Func<PluginType, int, Plugin>((type, sortOrder) =>
+            {
+                var definition = Audit(new PluginDefinition { AppId = -1, Name = "P" + sortOrder, Controller = "Account", Action = "Index", TypeId = (byte)type });
+                Repo<PluginDefinition>().Create(definition);
+                var entity = Audit(new Plugin { SiteId = site.Id, PluginDefinitionId = definition.Id, Authorized = "All", SortOrder = sortOrder });
+                plugins.Create(entity, new List<LocalizedPlugin>());
+                return entity;
+            });
+            var first = plugin(PluginType.Account, 1);
+            var widgetPlugin = plugin(PluginType.Widget, 4);
+            var last = plugin(PluginType.Account, 6);
+            plugins.Move(site.Id, last.Id, "UP");
+            plugins.Move(site.Id, last.Id, "UP");
+            plugins.Move(site.Id, widgetPlugin.Id, "DOWN");
+            Assert.Equal(new[] { last.Id, first.Id }, plugins.GetList(site.Id, PluginType.Account).Select(p => p.Id));
+            Assert.Equal(4, plugins.GetById(site.Id, widgetPlugin.Id).SortOrder);
+
+            var widgets = new WidgetService(Repo<Widget>(), Repo<LocalizedWidget>(), _cache);
+            var widgetDefinition = Audit(new WidgetDefinition { AppId = -1, Name = "Users", Title = "Members", Controller = "Admin", Action = "Users", TypeId = (byte)WidgetType.Dashboard });
+            Repo<WidgetDefinition>().Create(widgetDefinition);
+            var widget = new Func<string, int, Widget>((title, sortOrder) =>
+            {
+                var entity = Audit(new Widget { SiteId = site.Id, WidgetDefinitionId = widgetDefinition.Id, Title = title, Authorized = "All", SortOrder = sortOrder });
+                widgets.Create(entity, new List<LocalizedWidget>());
+                return entity;
+            });
+            widget("x", 1);
+            var y = widget("y", 4);
+            widget("z", 6);
+            widgets.Move(site.Id, y.Id, "DOWN");
+            widgets.Move(site.Id, y.Id, "DOWN");
+            Assert.Equal(new[] { "x", "z", "y" }, widgets.GetList(site.Id, WidgetType.Dashboard).Select(w => w.Title));
+
+            // Themes are one list for all sites; the seeded one stands at 1.
             var themes = new ThemeService(Repo<Theme>(), _cache);
-            var theme = themes.GetList()[0];
-            themes.Move(theme.Id, "UP");
-            Assert.Equal(1, themes.GetById(theme.Id, false).SortOrder);
+            var seeded = themes.GetList(false)[0];
+            var blue = Audit(new Theme { Name = "Blue", Folder = "Blue", SortOrder = 4 });
+            themes.Create(blue);
+            themes.Create(Audit(new Theme { Name = "Green", Folder = "Green", SortOrder = 6 }));
+            themes.Move(seeded.Id, "UP");
+            themes.Move(blue.Id, "UP");
+            Assert.Equal(new[] { "Blue", seeded.Name, "Green" }, themes.GetList(false).Select(t => t.Name));
 
             // Pages move among the pages of the same parent only.
             var pages = new PageService(Repo<Page>(), Repo<LocalizedPage>(), _cache);
-            var home = pages.GetById(_siteId, _context.Set<Site>().Find(_siteId).HomePageId);
-            var about = NewPage("About", 0, 2);
-            var child = NewPage("Team", home.Id, 1);
+            var home = NewPage(site.Id, "Home", 0, 1);
+            var about = NewPage(site.Id, "About", 0, 4);
+            pages.Create(home, new List<LocalizedPage>());
             pages.Create(about, new List<LocalizedPage>());
+            var child = NewPage(site.Id, "Team", home.Id, 6);
             pages.Create(child, new List<LocalizedPage>());
-            pages.Move(_siteId, child.Id, "DOWN");
-            pages.Move(_siteId, about.Id, "UP");
-            Assert.Equal(new[] { "About", "Home", "- Team" }, pages.GetList(_siteId, _languageId).Select(p => p.NameForTree));
-            Assert.Equal(new[] { "0", about.Id.ToString(), home.Id.ToString() }, pages.GetDictionaryForParent(_siteId, _languageId, child.Id).Keys);
-            Assert.Equal(new[] { "0", about.Id.ToString() }, pages.GetDictionaryForParent(_siteId, _languageId, home.Id).Keys);
+            pages.Move(site.Id, child.Id, "UP");
+            pages.Move(site.Id, about.Id, "UP");
+            pages.Move(site.Id, about.Id, "UP");
+            Assert.Equal(new[] { "About", "Home", "- Team" }, pages.GetList(site.Id, _languageId).Select(p => p.NameForTree));
+            Assert.Equal(new[] { "0", about.Id.ToString(), home.Id.ToString() }, pages.GetDictionaryForParent(site.Id, _languageId, child.Id).Keys);
+            Assert.Equal(new[] { "0", about.Id.ToString() }, pages.GetDictionaryForParent(site.Id, _languageId, home.Id).Keys);
         }
 
-        private Page NewPage(string name, int parentId, int sortOrder)
+        private Page NewPage(int siteId, string name, int parentId, int sortOrder)
         {
-            return Audit(new Page { SiteId = _siteId, ParentId = parentId, Name = name, Url = name.ToLower(), Authorized = "All", SortOrder = sortOrder });
+            return Audit(new Page { SiteId = siteId, ParentId = parentId, Name = name, Url = name.ToLower(), Authorized = "All", SortOrder = sortOrder });
         }
 
         [Fact]

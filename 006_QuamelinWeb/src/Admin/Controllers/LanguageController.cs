@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Web;
 using System.Web.Mvc;
 using Quamelin.Services;
@@ -51,7 +52,7 @@ namespace Quamelin.Web.Admin.Controllers
         public ActionResult Create()
         {
             var model = new LanguageModel();
-            model.SortOrder = _languageService.GetList(SiteId).Count + 1;
+            model.SortOrder = _languageService.GetList(SiteId).Select(o => o.SortOrder).DefaultIfEmpty().Max() + 1;
             return View(model);
         }
 

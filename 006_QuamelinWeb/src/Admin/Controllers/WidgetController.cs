@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Web;
 using System.Web.Mvc;
 using Quamelin.Entities;
@@ -65,7 +66,7 @@ namespace Quamelin.Web.Admin.Controllers
         {
             var model = new WidgetModel();
             model.Active = true;
-            model.SortOrder = _widgetService.GetList(SiteId).Count + 1;
+            model.SortOrder = _widgetService.GetList(SiteId).Select(o => o.SortOrder).DefaultIfEmpty().Max() + 1;
             model.LocalizedWidgetModels = new List<LocalizedWidgetModel>();
             foreach (var language in _languageService.GetList(SiteId))
             {
