@@ -15,6 +15,7 @@ namespace Quamelin.Services
         List<ModuleDefinition> GetList();
         List<ModuleDefinition> GetList(bool UseCache);
         List<ModuleDefinition> GetListByAppId(int AppId);
+        List<ModuleDefinition> GetListByAppId(int AppId, bool UseCache);
         Dictionary<string, string> GetDictionary();
     }
 }

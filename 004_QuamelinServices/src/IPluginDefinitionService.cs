@@ -15,5 +15,6 @@ namespace Quamelin.Services
         List<PluginDefinition> GetList();
         List<PluginDefinition> GetList(bool UseCache);
         List<PluginDefinition> GetListByAppId(int AppId);
+        List<PluginDefinition> GetListByAppId(int AppId, bool UseCache);
     }
 }

@@ -15,5 +15,6 @@ namespace Quamelin.Services
         List<WidgetDefinition> GetList();
         List<WidgetDefinition> GetList(bool UseCache);
         List<WidgetDefinition> GetListByAppId(int AppId);
+        List<WidgetDefinition> GetListByAppId(int AppId, bool UseCache);
     }
 }

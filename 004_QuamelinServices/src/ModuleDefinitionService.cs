@@ -15,6 +15,11 @@ namespace Quamelin.Services
     public class ModuleDefinitionService : IModuleDefinitionService
     {
         private const string CacheKey = "Quamelin|ModuleDefinitions";
+        /// <summary>
+        /// The leading part of ModuleService's keys: the pages' cached modules hold their
+        /// definitions, and the modules of a deleted definition go with it.
+        /// </summary>
+        private const string PageModulesCacheKeyPattern = "Quamelin|PageModules|";
 
         private readonly IRepository<ModuleDefinition> _moduleDefinitionRepository;
         private readonly IAppService _appService;
@@ -57,6 +62,7 @@ namespace Quamelin.Services
             _moduleDefinitionRepository.Update(entity);
 
             _cacheManager.Remove(CacheKey);
+            _cacheManager.RemoveByPattern(PageModulesCacheKeyPattern);
         }
 
         public virtual void Delete(ModuleDefinition entity)
@@ -67,6 +73,7 @@ namespace Quamelin.Services
             _moduleDefinitionRepository.Delete(entity);
 
             _cacheManager.Remove(CacheKey);
+            _cacheManager.RemoveByPattern(PageModulesCacheKeyPattern);
         }
 
         public virtual ModuleDefinition GetById(int Id)

@@ -15,6 +15,11 @@ namespace Quamelin.Services
     public class PluginDefinitionService : IPluginDefinitionService
     {
         private const string CacheKey = "Quamelin|PluginDefinitions";
+        /// <summary>
+        /// The leading part of PluginService's keys: the sites' cached plugin lists hold the
+        /// definitions' texts, and the plugins of a deleted definition go with it.
+        /// </summary>
+        private const string PluginsCacheKeyPattern = "Quamelin|Plugins|";
         private readonly IRepository<PluginDefinition> _pluginDefinitionRepository;
         private readonly ICacheManager _cacheManager;
 
@@ -40,6 +45,7 @@ namespace Quamelin.Services
 
             _pluginDefinitionRepository.Update(entity);
             _cacheManager.Remove(CacheKey);
+            _cacheManager.RemoveByPattern(PluginsCacheKeyPattern);
         }
 
         public virtual void Delete(PluginDefinition entity)
@@ -48,6 +54,7 @@ namespace Quamelin.Services
 
             _pluginDefinitionRepository.Delete(entity);
             _cacheManager.Remove(CacheKey);
+            _cacheManager.RemoveByPattern(PluginsCacheKeyPattern);
         }
 
         public virtual PluginDefinition GetById(int Id)

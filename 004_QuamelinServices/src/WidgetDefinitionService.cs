@@ -17,6 +17,11 @@ namespace Quamelin.Services
         /// A single key holds the whole catalogue, so all cached lookups share one load.
         /// </summary>
         private const string CacheKey = "Quamelin|WidgetDefinitions";
+        /// <summary>
+        /// The leading part of WidgetService's keys: the sites' cached widget lists hold the
+        /// definitions' titles, and the widgets of a deleted definition go with it.
+        /// </summary>
+        private const string WidgetsCacheKeyPattern = "Quamelin|Widgets|";
 
         private readonly IRepository<WidgetDefinition> _widgetDefinitionRepository;
         private readonly ICacheManager _cacheManager;
@@ -49,6 +54,7 @@ namespace Quamelin.Services
 
             _widgetDefinitionRepository.Update(entity);
             _cacheManager.Remove(CacheKey);
+            _cacheManager.RemoveByPattern(WidgetsCacheKeyPattern);
         }
 
         public virtual void Delete(WidgetDefinition entity)
@@ -60,6 +66,7 @@ namespace Quamelin.Services
 
             _widgetDefinitionRepository.Delete(entity);
             _cacheManager.Remove(CacheKey);
+            _cacheManager.RemoveByPattern(WidgetsCacheKeyPattern);
         }
 
         public virtual WidgetDefinition GetById(int Id)

@@ -5,6 +5,8 @@ using Quamelin.Core.Caching;
 using Quamelin.Data;
 using Quamelin.Entities;
 using Quamelin.Services;
+using Quamelin.Web.Admin.Controllers;
+using Quamelin.Web.Admin.Models;
 using Xunit;
 
 namespace Quamelin.Tests
@@ -179,6 +181,48 @@ namespace Quamelin.Tests
         private Page NewPage(int siteId, string name, int parentId, int sortOrder)
         {
             return Audit(new Page { SiteId = siteId, ParentId = parentId, Name = name, Url = name.ToLower(), Authorized = "All", SortOrder = sortOrder });
+        }
+
+        /// <summary>
+        /// An earlier request, in its own context, cached an app's definitions and the site's plugin
+        /// and widget lists; deleting the app in this request's context removes the definitions and
+        /// their items, and the lists show the database's state.
+        /// </summary>
+        [Fact]
+        public void AppDelete_WithAWarmCache_RemovesTheDefinitionsAndTheirItemsFromTheLists()
+        {
+            // A site of its own: the other tests of this class add widgets to site 1.
+            var site = Audit(new Site { Name = "Blog" });
+            Repo<Site>().Create(site);
+            var app = Audit(new App { Name = "Blog", Title = "Blog", Folder = "Blog", Url = "blog", AdminController = "Admin", AdminAction = "Index" });
+            new AppService(Repo<App>(), _cache).Create(app);
+            var pluginDefinition = Audit(new PluginDefinition { AppId = app.Id, Name = "BlogWidget", Controller = "Blog", Action = "Index", TypeId = (byte)PluginType.Widget });
+            Repo<PluginDefinition>().Create(pluginDefinition);
+            var plugins = new PluginService(Repo<Plugin>(), Repo<LocalizedPlugin>(), _cache);
+            plugins.Create(Audit(new Plugin { SiteId = site.Id, PluginDefinitionId = pluginDefinition.Id, Authorized = "All" }), new List<LocalizedPlugin>());
+            var widgetDefinition = Audit(new WidgetDefinition { AppId = app.Id, Name = "Posts", Title = "Posts", Controller = "Blog", Action = "Posts", TypeId = (byte)WidgetType.Dashboard });
+            Repo<WidgetDefinition>().Create(widgetDefinition);
+            var widgets = new WidgetService(Repo<Widget>(), Repo<LocalizedWidget>(), _cache);
+            widgets.Create(Audit(new Widget { SiteId = site.Id, WidgetDefinitionId = widgetDefinition.Id, Authorized = "All" }), new List<LocalizedWidget>());
+
+            Assert.Single(new PluginDefinitionService(Repo<PluginDefinition>(), _cache).GetListByAppId(app.Id));
+            Assert.Single(new WidgetDefinitionService(Repo<WidgetDefinition>(), _cache).GetListByAppId(app.Id));
+            Assert.Single(plugins.GetSitePlugins(site.Id, PluginType.Widget, _languageId));
+            Assert.Single(widgets.GetSiteWidgets(site.Id, WidgetType.Dashboard, _languageId));
+
+            using (var context = _fixture.NewContext())
+            {
+                var controller = new AppController(new AppService(new EfRepository<App>(context), _cache),
+                    new ModuleDefinitionService(new EfRepository<ModuleDefinition>(context), null, _cache, null),
+                    new PluginDefinitionService(new EfRepository<PluginDefinition>(context), _cache),
+                    new WidgetDefinitionService(new EfRepository<WidgetDefinition>(context), _cache));
+                controller.Delete(new AppModel { Id = app.Id });
+            }
+
+            Assert.Null(new AppService(Repo<App>(), _cache).GetByName("Blog"));
+            Assert.Empty(new PluginDefinitionService(Repo<PluginDefinition>(), _cache).GetListByAppId(app.Id));
+            Assert.Empty(plugins.GetSitePlugins(site.Id, PluginType.Widget, _languageId));
+            Assert.Empty(widgets.GetSiteWidgets(site.Id, WidgetType.Dashboard, _languageId));
         }
 
         [Fact]

@@ -106,7 +106,8 @@ namespace Quamelin.Web.Admin.Controllers
 
         /// <summary>
         /// Module, plugin and widget definitions that belong to the app are deleted before the app
-        /// itself, so no definition is left pointing to a missing app.
+        /// itself, so no definition is left pointing to a missing app. They are read from the
+        /// database, not the cache: a cached definition belongs to an earlier request's context.
         /// </summary>
         [HttpPost]
         [HttpParamAction]
@@ -119,15 +120,15 @@ namespace Quamelin.Web.Admin.Controllers
             }
             if (ModelState.IsValid)
             {
-                foreach (var app in _moduleDefinitionService.GetListByAppId(entity.Id))
+                foreach (var app in _moduleDefinitionService.GetListByAppId(entity.Id, false))
                 {
                     _moduleDefinitionService.Delete(app);
                 }
-                foreach (var app in _pluginDefinitionService.GetListByAppId(entity.Id))
+                foreach (var app in _pluginDefinitionService.GetListByAppId(entity.Id, false))
                 {
                     _pluginDefinitionService.Delete(app);
                 }
-                foreach (var app in _widgetDefinitionService.GetListByAppId(entity.Id))
+                foreach (var app in _widgetDefinitionService.GetListByAppId(entity.Id, false))
                 {
                     _widgetDefinitionService.Delete(app);
                 }
