@@ -38,7 +38,8 @@ namespace Quamelin.Web.Controllers
         /// The page URL comes from the "Page" route's pageUrl value: none for the site root (the
         /// site's home page), "about" or, with a language prefix, "en/about". The page is laid out
         /// by its page template (the site's when it has none): one zone per name in the
-        /// template's Zones list, holding the page's modules of that zone in SortOrder.
+        /// template's Zones list, holding the page's modules of that zone in SortOrder. Only the
+        /// pages and modules this visitor may see are shown; any other page is not found.
         /// </summary>
         public ActionResult Index()
         {
@@ -56,7 +57,10 @@ namespace Quamelin.Web.Controllers
             foreach (var zoneName in pageTemplate.Zones.Split(','))
             {
                 var zone = new ZoneModel { Name = zoneName };
-                foreach (var pageModule in pageModules.Where(m => m.Zone == zone.Name))
+                // A module shows to the visitors its roles allow, from its start date up to and
+                // including its end date, where those are set.
+                foreach (var pageModule in pageModules.Where(m => m.Zone == zone.Name && Utils.HasPermission(m.Module.Authorized)
+                    && (m.Module.StartDate == null || m.Module.StartDate <= DateTime.Now) && (m.Module.EndDate == null || m.Module.EndDate >= DateTime.Today)))
                 {
                     // A module template of 0 means "same as the page", a page's 0 "same as the site".
                     var moduleTemplateId = pageModule.ModuleTemplateId > 0 ? pageModule.ModuleTemplateId

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Web;
@@ -121,9 +122,15 @@ namespace Quamelin.Web.Framework
             return language ?? languageService.GetById(Site.Id, Site.LanguageId) ?? languageService.GetList(Site.Id).FirstOrDefault();
         }
 
+        /// <summary>
+        /// The pages this visitor may see: active, not deleted, allowed to the visitor's roles and,
+        /// where the dates are set, started and not past their end date (the last day shown).
+        /// </summary>
         protected List<Page> GetPages()
         {
-            return DependencyResolver.Current.GetService<IPageService>().GetList(Site.Id, Language.Id);
+            return DependencyResolver.Current.GetService<IPageService>().GetList(Site.Id, Language.Id)
+                .FindAll(p => p.Active && !p.Deleted && Utils.HasPermission(p.Authorized)
+                    && (p.StartDate == null || p.StartDate <= DateTime.Now) && (p.EndDate == null || p.EndDate >= DateTime.Today));
         }
 
         protected Theme GetTheme()
