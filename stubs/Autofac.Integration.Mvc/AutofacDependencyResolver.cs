@@ -30,11 +30,6 @@ namespace Autofac.Integration.Mvc
             _container = container;
         }
 
-        public ILifetimeScope ApplicationContainer
-        {
-            get { return _container; }
-        }
-
         public ILifetimeScope RequestLifetimeScope
         {
             get

@@ -12,7 +12,6 @@ namespace Microsoft.Moles.Framework
         static BehavedBehaviors()
         {
             NotImplemented = new NotImplementedBehavior();
-            DefaultValue = new DefaultValueBehavior();
             Current = NotImplemented;
         }
 
@@ -22,14 +21,9 @@ namespace Microsoft.Moles.Framework
         public static IBehavior NotImplemented { get; }
 
         /// <summary>
-        /// Returns default(TResult) and does nothing for void members.
+        /// The behaviour of stubs that have none of their own: NotImplemented.
         /// </summary>
-        public static IBehavior DefaultValue { get; }
-
-        /// <summary>
-        /// The behaviour of stubs that have none of their own; NotImplemented at first.
-        /// </summary>
-        public static IBehavior Current { get; set; }
+        public static IBehavior Current { get; }
 
         public static IBehavior GetValueOrCurrent(IBehavior behavior)
         {
@@ -46,18 +40,6 @@ namespace Microsoft.Moles.Framework
             public void VoidResult<TStub>(TStub target, string name) where TStub : IBehaved
             {
                 throw new NotImplementedException(typeof(TStub).Name + "." + name);
-            }
-        }
-
-        private sealed class DefaultValueBehavior : IBehavior
-        {
-            public TResult Result<TStub, TResult>(TStub target, string name) where TStub : IBehaved
-            {
-                return default(TResult);
-            }
-
-            public void VoidResult<TStub>(TStub target, string name) where TStub : IBehaved
-            {
             }
         }
     }

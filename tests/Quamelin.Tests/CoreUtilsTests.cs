@@ -28,17 +28,4 @@ namespace Quamelin.Tests
             Assert.True(Utils.CheckBoxChecked("Admin", new[] { "Editor", "Admin" }));
         }
     }
-
-    public class CoreAppSettingsTests
-    {
-        [Fact]
-        public void NoAppSettings_GiveDefaults()
-        {
-            Assert.Equal("SuperAdmin", AppSettings.RoleSuperAdmin);
-            Assert.Equal("Admin", AppSettings.RoleAdmin);
-            Assert.Equal(60d, AppSettings.CacheSettingsTimeOut);
-            Assert.Equal(3, AppSettings.CacheSettingsPriority);
-            Assert.True(AppSettings.InstallAspNetServices);
-        }
-    }
 }

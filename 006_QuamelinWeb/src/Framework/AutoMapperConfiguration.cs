@@ -8,13 +8,18 @@ namespace Quamelin.Web.Framework
     /// </summary>
     public static class AutoMapperConfiguration
     {
-        public static MapperConfigurationExpression Expression { get; private set; } = new MapperConfigurationExpression();
+        private static MapperConfigurationExpression _expression = new MapperConfigurationExpression();
+
+        public static MapperConfigurationExpression Expression
+        {
+            get { return _expression; }
+        }
 
         public static void Initialize()
         {
             Mapper.Reset();
-            Mapper.Initialize(Expression);
-            Expression = new MapperConfigurationExpression();
+            Mapper.Initialize(_expression);
+            _expression = new MapperConfigurationExpression();
         }
     }
 }

@@ -8,9 +8,6 @@ namespace Microsoft.Moles.Framework.Moles
     {
         public MoleClassAttribute(Type moledType)
         {
-            MoledType = moledType;
         }
-
-        public Type MoledType { get; }
     }
 }

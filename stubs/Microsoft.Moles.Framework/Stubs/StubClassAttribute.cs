@@ -8,9 +8,6 @@ namespace Microsoft.Moles.Framework.Stubs
     {
         public StubClassAttribute(Type stubbedType)
         {
-            StubbedType = stubbedType;
         }
-
-        public Type StubbedType { get; }
     }
 }

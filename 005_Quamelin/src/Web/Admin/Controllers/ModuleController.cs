@@ -191,7 +191,7 @@ namespace Quamelin.Web.Admin.Controllers
                 // is made.
                 if (module.ModuleTemplateId > 0)
                 {
-                    pageModule.ModuleTemplateName = _moduleTemplateService.GetById(module.ModuleTemplateId)?.Name;
+                    pageModule.ModuleTemplateName = _moduleTemplateService.GetById(module.ModuleTemplateId).Name;
                 }
                 pageModules.Add(pageModule);
             }
