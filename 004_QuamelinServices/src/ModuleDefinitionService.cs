@@ -15,11 +15,6 @@ namespace Quamelin.Services
     public class ModuleDefinitionService : IModuleDefinitionService
     {
         private const string CacheKey = "Quamelin|ModuleDefinitions";
-        /// <summary>
-        /// The leading part of ModuleService's keys: the pages' cached modules hold their
-        /// definitions, and the modules of a deleted definition go with it.
-        /// </summary>
-        private const string PageModulesCacheKeyPattern = "Quamelin|PageModules|";
 
         private readonly IRepository<ModuleDefinition> _moduleDefinitionRepository;
         private readonly IAppService _appService;
@@ -62,7 +57,9 @@ namespace Quamelin.Services
             _moduleDefinitionRepository.Update(entity);
 
             _cacheManager.Remove(CacheKey);
-            _cacheManager.RemoveByPattern(PageModulesCacheKeyPattern);
+            // Every page's cached modules hold their definitions, and the modules of a deleted
+            // definition go with it, so those lists are dropped too.
+            _cacheManager.RemoveByPattern(string.Format(ModuleService.CacheKeyPattern, string.Empty));
         }
 
         public virtual void Delete(ModuleDefinition entity)
@@ -73,7 +70,7 @@ namespace Quamelin.Services
             _moduleDefinitionRepository.Delete(entity);
 
             _cacheManager.Remove(CacheKey);
-            _cacheManager.RemoveByPattern(PageModulesCacheKeyPattern);
+            _cacheManager.RemoveByPattern(string.Format(ModuleService.CacheKeyPattern, string.Empty));
         }
 
         public virtual ModuleDefinition GetById(int Id)

@@ -18,7 +18,7 @@ namespace Quamelin.Services
         /// same digits.
         /// </summary>
         private const string CacheKey = "Quamelin|PageModules|PageId:{0}|LanguageId:{1}";
-        private const string CacheKeyPattern = "Quamelin|PageModules|PageId:{0}";
+        internal const string CacheKeyPattern = "Quamelin|PageModules|PageId:{0}";
 
         private readonly IRepository<Module> _moduleRepository;
         private readonly IRepository<LocalizedModule> _localizedModuleRepository;

@@ -15,11 +15,6 @@ namespace Quamelin.Services
     public class PluginDefinitionService : IPluginDefinitionService
     {
         private const string CacheKey = "Quamelin|PluginDefinitions";
-        /// <summary>
-        /// The leading part of PluginService's keys: the sites' cached plugin lists hold the
-        /// definitions' texts, and the plugins of a deleted definition go with it.
-        /// </summary>
-        private const string PluginsCacheKeyPattern = "Quamelin|Plugins|";
         private readonly IRepository<PluginDefinition> _pluginDefinitionRepository;
         private readonly ICacheManager _cacheManager;
 
@@ -45,7 +40,9 @@ namespace Quamelin.Services
 
             _pluginDefinitionRepository.Update(entity);
             _cacheManager.Remove(CacheKey);
-            _cacheManager.RemoveByPattern(PluginsCacheKeyPattern);
+            // Every site's cached plugin lists hold the definitions' texts, and the plugins of a
+            // deleted definition go with it, so those lists are dropped too.
+            _cacheManager.RemoveByPattern(string.Format(PluginService.CacheKeyPattern, string.Empty));
         }
 
         public virtual void Delete(PluginDefinition entity)
@@ -54,7 +51,7 @@ namespace Quamelin.Services
 
             _pluginDefinitionRepository.Delete(entity);
             _cacheManager.Remove(CacheKey);
-            _cacheManager.RemoveByPattern(PluginsCacheKeyPattern);
+            _cacheManager.RemoveByPattern(string.Format(PluginService.CacheKeyPattern, string.Empty));
         }
 
         public virtual PluginDefinition GetById(int Id)

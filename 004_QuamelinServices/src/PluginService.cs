@@ -21,7 +21,7 @@ namespace Quamelin.Services
         /// This is the leading part of CacheKey, so one removal by this pattern reaches every type
         /// and language entry of a site.
         /// </summary>
-        private const string CacheKeyPattern = "Quamelin|Plugins|SiteId:{0}";
+        internal const string CacheKeyPattern = "Quamelin|Plugins|SiteId:{0}";
 
         private readonly IRepository<Plugin> _pluginRepository;
         private readonly IRepository<LocalizedPlugin> _localizedPluginRepository;

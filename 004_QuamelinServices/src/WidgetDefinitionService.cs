@@ -17,11 +17,6 @@ namespace Quamelin.Services
         /// A single key holds the whole catalogue, so all cached lookups share one load.
         /// </summary>
         private const string CacheKey = "Quamelin|WidgetDefinitions";
-        /// <summary>
-        /// The leading part of WidgetService's keys: the sites' cached widget lists hold the
-        /// definitions' titles, and the widgets of a deleted definition go with it.
-        /// </summary>
-        private const string WidgetsCacheKeyPattern = "Quamelin|Widgets|";
 
         private readonly IRepository<WidgetDefinition> _widgetDefinitionRepository;
         private readonly ICacheManager _cacheManager;
@@ -54,7 +49,9 @@ namespace Quamelin.Services
 
             _widgetDefinitionRepository.Update(entity);
             _cacheManager.Remove(CacheKey);
-            _cacheManager.RemoveByPattern(WidgetsCacheKeyPattern);
+            // Every site's cached widget lists hold the definitions' titles, and the widgets of a
+            // deleted definition go with it, so those lists are dropped too.
+            _cacheManager.RemoveByPattern(string.Format(WidgetService.CacheKeyPattern, string.Empty));
         }
 
         public virtual void Delete(WidgetDefinition entity)
@@ -66,7 +63,7 @@ namespace Quamelin.Services
 
             _widgetDefinitionRepository.Delete(entity);
             _cacheManager.Remove(CacheKey);
-            _cacheManager.RemoveByPattern(WidgetsCacheKeyPattern);
+            _cacheManager.RemoveByPattern(string.Format(WidgetService.CacheKeyPattern, string.Empty));
         }
 
         public virtual WidgetDefinition GetById(int Id)

@@ -20,7 +20,7 @@ namespace Quamelin.Services
         /// As a pattern, "SiteId:1" is also a prefix of "SiteId:10", so clearing site 1 may clear
         /// other sites whose id starts with 1.
         /// </summary>
-        private const string CacheKeyPattern = "Quamelin|Widgets|SiteId:{0}";
+        internal const string CacheKeyPattern = "Quamelin|Widgets|SiteId:{0}";
         private readonly IRepository<Widget> _pluginRepository;
         private readonly IRepository<LocalizedWidget> _localizedWidgetRepository;
         private readonly ICacheManager _cacheManager;
