@@ -108,6 +108,15 @@ namespace Quamelin
         }
 
         /// <summary>
+        /// Whether something with these dates shows now: from its start date up to and including
+        /// its end date (the last day shown), each where it is set.
+        /// </summary>
+        public static bool IsWithinDates(DateTime? startDate, DateTime? endDate)
+        {
+            return (startDate == null || startDate <= DateTime.Now) && (endDate == null || endDate >= DateTime.Today);
+        }
+
+        /// <summary>
         /// Makes a URL part of a text: lower case, without diacritics, each run of other
         /// characters than letters and digits as one hyphen, e.g. "Crème Brûlée!" gives "creme-brulee".
         /// </summary>

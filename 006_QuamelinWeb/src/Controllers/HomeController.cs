@@ -60,7 +60,7 @@ namespace Quamelin.Web.Controllers
                 // A module shows to the visitors its roles allow, from its start date up to and
                 // including its end date, where those are set.
                 foreach (var pageModule in pageModules.Where(m => m.Zone == zone.Name && Utils.HasPermission(m.Module.Authorized)
-                    && (m.Module.StartDate == null || m.Module.StartDate <= DateTime.Now) && (m.Module.EndDate == null || m.Module.EndDate >= DateTime.Today)))
+                    && Utils.IsWithinDates(m.Module.StartDate, m.Module.EndDate)))
                 {
                     // A module template of 0 means "same as the page", a page's 0 "same as the site".
                     var moduleTemplateId = pageModule.ModuleTemplateId > 0 ? pageModule.ModuleTemplateId

@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Web;
@@ -129,8 +128,7 @@ namespace Quamelin.Web.Framework
         protected List<Page> GetPages()
         {
             return DependencyResolver.Current.GetService<IPageService>().GetList(Site.Id, Language.Id)
-                .FindAll(p => p.Active && !p.Deleted && Utils.HasPermission(p.Authorized)
-                    && (p.StartDate == null || p.StartDate <= DateTime.Now) && (p.EndDate == null || p.EndDate >= DateTime.Today));
+                .FindAll(p => p.Active && !p.Deleted && Utils.HasPermission(p.Authorized) && Utils.IsWithinDates(p.StartDate, p.EndDate));
         }
 
         protected Theme GetTheme()
