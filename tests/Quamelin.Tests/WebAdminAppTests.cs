@@ -82,6 +82,12 @@ namespace Quamelin.Tests
             var taken = _site.Admin<AppController>();
             taken.Create(App("Taken"));
             Assert.Equal("An App with the same Name already exists", taken.ModelState[""].Errors[0].ErrorMessage);
+
+            var renamed = App("Taken");
+            renamed.Id = CreateApp("Renamed");
+            var update = _site.Admin<AppController>();
+            Assert.Equal("Edit", ((ViewResult)update.Update(renamed)).ViewName);
+            Assert.Equal("An App with the same Name already exists", update.ModelState[""].Errors[0].ErrorMessage);
         }
 
         [Fact]

@@ -86,14 +86,14 @@ namespace Quamelin.Web.Admin.Controllers
             }
             if (ModelState.IsValid)
             {
-                // A rename to a name that is already taken sends the user back to Edit without a
-                // model error, so the change is dropped silently.
+                // A rename to a name that is already taken is reported as a model error.
                 if (entity.Name != model.Name)
                 {
                     var app = _appService.GetByName(model.Name, false);
                     if (app != null)
                     {
-                        return RedirectToAction("Edit", new { id = entity.Id });
+                        ModelState.AddModelError("", "An App with the same Name already exists");
+                        return View("Edit", model);
                     }
                 }
                 entity = model.ToEntity(entity);
