@@ -19,7 +19,7 @@ namespace Quamelin.Web.Framework
                         .Select(e => new { Id = Convert.ToInt32(e), Name = e.ToString() }),
                     "Id",
                     "Name",
-                    enumObj);
+                    Convert.ToInt32(enumObj));
 
         /// <summary>
         /// Keys are entity ids as strings; a duplicate id makes Dictionary.Add throw an
