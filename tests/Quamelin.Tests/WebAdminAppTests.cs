@@ -129,13 +129,20 @@ namespace Quamelin.Tests
         }
 
         [Fact]
-        public void PluginDefinition_EmptyName_ShowsFormWithApps()
+        public void PluginDefinition_EmptyOrTakenName_ShowsFormWithApps()
         {
             var model = Definition("", 0);
             var result = (ViewResult)_site.Admin<PluginDefinitionController>().Validate(model).Create(model);
 
             Assert.False(result.ViewData.ModelState.IsValid);
             Assert.NotNull(((PluginDefinitionModel)result.Model).Apps);
+
+            _site.Admin<PluginDefinitionController>().Create(Definition("Renamed", -1));
+            model = Definition("Account", -1);
+            model.Id = DependencyResolver.Current.GetService<IPluginDefinitionService>().GetByName("Renamed", false).Id;
+            result = (ViewResult)_site.Admin<PluginDefinitionController>().Update(model);
+            Assert.Equal("Edit", result.ViewName);
+            Assert.Equal("A Plugin Definition with the same Name already exists", result.ViewData.ModelState[""].Errors[0].ErrorMessage);
         }
 
         [Fact]

@@ -168,9 +168,8 @@ namespace Quamelin.Web.Admin.Controllers
                     var checkByName = _pluginDefinitionService.GetByName(model.Name, false);
                     if (checkByName != null)
                     {
-                        // On a name clash the user goes back to Edit with no error message, and
-                        // the changes are dropped.
-                        return RedirectToAction("Edit", new { id = entity.Id });
+                        ModelState.AddModelError("", "A Plugin Definition with the same Name already exists");
+                        return View("Edit", model);
                     }
                 }
 
