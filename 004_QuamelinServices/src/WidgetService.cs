@@ -21,13 +21,13 @@ namespace Quamelin.Services
         /// other sites whose id starts with 1.
         /// </summary>
         internal const string CacheKeyPattern = "Quamelin|Widgets|SiteId:{0}";
-        private readonly IRepository<Widget> _pluginRepository;
+        private readonly IRepository<Widget> _widgetRepository;
         private readonly IRepository<LocalizedWidget> _localizedWidgetRepository;
         private readonly ICacheManager _cacheManager;
 
-        public WidgetService(IRepository<Widget> pluginRepository, IRepository<LocalizedWidget> localizedWidgetRepository, ICacheManager cacheManager)
+        public WidgetService(IRepository<Widget> widgetRepository, IRepository<LocalizedWidget> localizedWidgetRepository, ICacheManager cacheManager)
         {
-            _pluginRepository = pluginRepository;
+            _widgetRepository = widgetRepository;
             _localizedWidgetRepository = localizedWidgetRepository;
             _cacheManager = cacheManager;
         }
@@ -36,7 +36,7 @@ namespace Quamelin.Services
         {
             if (entity == null) throw new ArgumentNullException("Widget");
 
-            _pluginRepository.Create(entity);
+            _widgetRepository.Create(entity);
 
             // Runs after the widget is created so its Id can be copied to each translation; a null
             // list throws here after the widget already exists.
@@ -65,7 +65,7 @@ namespace Quamelin.Services
         {
             if (entity == null) throw new ArgumentNullException("Widget");
 
-            _pluginRepository.Update(entity);
+            _widgetRepository.Update(entity);
 
             // Translations are only updated, never added or removed here; a null list throws after
             // the widget is saved.
@@ -81,7 +81,7 @@ namespace Quamelin.Services
         {
             if (entity == null) throw new ArgumentNullException("Widget");
 
-            _pluginRepository.Delete(entity);
+            _widgetRepository.Delete(entity);
 
             _cacheManager.RemoveByPattern(string.Format(CacheKeyPattern, entity.SiteId));
         }
@@ -89,7 +89,7 @@ namespace Quamelin.Services
         public virtual Widget GetById(int SiteId, int Id)
         {
             // Matching on SiteId too means an Id from another site yields null.
-            return _pluginRepository.Table.Where(item => item.SiteId == SiteId && item.Id == Id).FirstOrDefault();
+            return _widgetRepository.Table.Where(item => item.SiteId == SiteId && item.Id == Id).FirstOrDefault();
         }
 
         public virtual LocalizedWidget GetLocalizedByWidgetId(int WidgetId, int LanguageId)
@@ -104,7 +104,7 @@ namespace Quamelin.Services
 
         public virtual List<Widget> GetList(int siteId)
         {
-            var query = from item in _pluginRepository.Table
+            var query = from item in _widgetRepository.Table
                         where item.SiteId == siteId
                         orderby item.SortOrder
                         select item;
@@ -114,7 +114,7 @@ namespace Quamelin.Services
 
         public virtual List<Widget> GetList(int siteId, Entities.WidgetType widgetType)
         {
-            var query = _pluginRepository.Table.Where(item => item.SiteId == siteId && item.WidgetDefinition.TypeId == (byte)widgetType)
+            var query = _widgetRepository.Table.Where(item => item.SiteId == siteId && item.WidgetDefinition.TypeId == (byte)widgetType)
                 .OrderBy(item => item.SortOrder);
 
             return query.ToList();
@@ -184,10 +184,10 @@ namespace Quamelin.Services
             widget.SortOrder = _newSortOrder;
             widgetSpare.SortOrder = _spareSortOrder;
 
-            _pluginRepository.Update(widget);
+            _widgetRepository.Update(widget);
             // The two updates are separate calls, so a failure after the first one can leave two
             // widgets with the same SortOrder.
-            _pluginRepository.Update(widgetSpare);
+            _widgetRepository.Update(widgetSpare);
 
             _cacheManager.RemoveByPattern(string.Format(CacheKeyPattern, SiteId));
         }
@@ -200,7 +200,7 @@ namespace Quamelin.Services
 
             // Loads the translations together with the widgets so the loop below reads them
             // without a query per widget.
-            var query = _pluginRepository.Table.Include("LocalizedWidgets")
+            var query = _widgetRepository.Table.Include("LocalizedWidgets")
                 .Where(item => item.SiteId == siteId && item.WidgetDefinition.TypeId == (byte)widgetType)
                 .OrderBy(item => item.SortOrder);
 
