@@ -14,8 +14,8 @@ namespace Quamelin.Apps.Forum.Services
         void Delete(ForumPermissionSet forumPermissionSet);
         ForumPermissionSet GetById(int id);
         ForumPermissionSet GetById(int id, bool fromCache);
-        ForumPermissionSet GetByName(int forumAreaId, string name);
-        List<ForumPermissionSet> GetList(int forumAreaId);
+        ForumPermissionSet GetByName(int configurationId, string name);
+        List<ForumPermissionSet> GetList(int configurationId);
     }
 
     public class PermissionSetService : IPermissionSetService
@@ -89,20 +89,20 @@ namespace Quamelin.Apps.Forum.Services
                 .FirstOrDefault(x => x.Id == id);
         }
 
-        public virtual ForumPermissionSet GetByName(int forumAreaId, string name)
+        public virtual ForumPermissionSet GetByName(int configurationId, string name)
         {
             return _forumPermissionSetRepository
                 .Table
-                .FirstOrDefault(x => x.ConfigurationId == forumAreaId && x.Name == name);
+                .FirstOrDefault(x => x.ConfigurationId == configurationId && x.Name == name);
         }
 
-        public virtual List<ForumPermissionSet> GetList(int forumAreaId)
+        public virtual List<ForumPermissionSet> GetList(int configurationId)
         {
             // Sorted by Description so the list order is stable for display; an area with no sets
             // gives an empty list, not null.
             return _forumPermissionSetRepository
                 .Table
-                .Where(x => x.ConfigurationId == forumAreaId)
+                .Where(x => x.ConfigurationId == configurationId)
                 .OrderBy(x => x.Description)
                 .ToList();
         }
