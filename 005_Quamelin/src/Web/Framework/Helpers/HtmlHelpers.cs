@@ -588,15 +588,15 @@ namespace Quamelin.Web.Framework.Helpers
         /// </summary>
         public string ReCaptcha()
         {
-            var _settingsService = DependencyResolver.Current.GetService<ISettingService>();
-            var _appSettings = _settingsService.GetSettings<SecuritySettings>();
+            var settingService = DependencyResolver.Current.GetService<ISettingService>();
+            var securitySettings = settingService.GetSettings<SecuritySettings>();
 
             RecaptchaControl recaptchaControl = new RecaptchaControl
             {
                 ID = "recaptcha",
                 Theme = "clean",
-                PublicKey = _appSettings.ReCaptchaPublicKey,
-                PrivateKey = _appSettings.ReCaptchaPrivateKey
+                PublicKey = securitySettings.ReCaptchaPublicKey,
+                PrivateKey = securitySettings.ReCaptchaPrivateKey
             };
 
             HtmlTextWriter htmlTextWriter = new HtmlTextWriter(new StringWriter());
