@@ -42,17 +42,17 @@ namespace Quamelin.Web.Framework.DataAnnotations
                 // Attributes are not built by the container, so the setting service is resolved at
                 // call time.
                 var settingService = DependencyResolver.Current.GetService<ISettingService>();
-                var userSettings = settingService.GetSettings<Quamelin.Entities.SecuritySettings>();
+                var securitySettings = settingService.GetSettings<Quamelin.Entities.SecuritySettings>();
                 switch (_type)
                 {
                     case CaptchaType.Login:
-                        useCaptcha = userSettings.LoginCaptcha;
+                        useCaptcha = securitySettings.LoginCaptcha;
                         break;
                     case CaptchaType.PasswordRecovery:
-                        useCaptcha = userSettings.PasswordRecoveryCaptcha;
+                        useCaptcha = securitySettings.PasswordRecoveryCaptcha;
                         break;
                     case CaptchaType.Register:
-                        useCaptcha = userSettings.RegisterCaptcha;
+                        useCaptcha = securitySettings.RegisterCaptcha;
                         break;
                 }
                 if (useCaptcha)
@@ -62,7 +62,7 @@ namespace Quamelin.Web.Framework.DataAnnotations
                     // post.
                     var recaptchaValidator = new RecaptchaValidator
                     {
-                        PrivateKey = userSettings.ReCaptchaPrivateKey,
+                        PrivateKey = securitySettings.ReCaptchaPrivateKey,
                         RemoteIP = filterContext.HttpContext.Request.UserHostAddress,
                         Challenge = challengeValue,
                         Response = responseValue
