@@ -646,28 +646,26 @@ namespace Quamelin.Web.Framework.Helpers
                 // left is 4, so the window normally reaches four pages either side of the current
                 // page.
                 var left = System.Convert.ToInt32(Math.Ceiling(5d)) - 1;
-                // end and start hold the low and high edges of the window, in that order, and are
-                // copied to startPage and endPage below.
-                var end = currentPage - left;
-                var start = currentPage + left;
+                var start = currentPage - left;
+                var end = currentPage + left;
 
                 // Near the front, the window is pinned to pages 1 to 10. For example, pageCount 20
-                // and currentPage 3 gives end -1, so pages 1 to 10 are shown.
-                if (end < 4)
+                // and currentPage 3 gives start -1, so pages 1 to 10 are shown.
+                if (start < 4)
                 {
-                    start = 10;
-                    end = 1;
+                    end = 10;
+                    start = 1;
                 }
-                else if (start > pageCount - 4)
+                else if (end > pageCount - 4)
                 {
-                    start = pageCount;
-                    end = pageCount - 10;
+                    end = pageCount;
+                    start = pageCount - 10;
                 }
 
                 // In the middle, a page shows with four on each side. For example, pageCount 20
                 // and currentPage 10 gives pages 6 to 14.
-                startPage = end;
-                endPage = start;
+                startPage = start;
+                endPage = end;
             }
             // When the window starts past page 3, links to pages 1 and 2 and an ellipsis are put
             // in front. For pages 6 to 14 of 20 the bar reads 1 2 ... 6 to 14 ... 19 20.
