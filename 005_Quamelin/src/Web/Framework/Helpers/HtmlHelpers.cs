@@ -212,8 +212,7 @@ namespace Quamelin.Web.Framework.Helpers
 
         public MvcHtmlString ProfileLink(User user)
         {
-            string profileLink = helper.RouteLink(user.DisplayName, "Profile_Default", new { username = user.ProfileName }).ToString();
-            return MvcHtmlString.Create(profileLink);
+            return helper.RouteLink(user.DisplayName, "Profile_Default", new { username = user.ProfileName });
         }
 
         /// <summary>
@@ -527,8 +526,7 @@ namespace Quamelin.Web.Framework.Helpers
 
         public MvcHtmlString SiteCopyright()
         {
-            var sitecopyright = QuamelinGlobal.Current.Site.Copyright;
-            return MvcHtmlString.Create(sitecopyright);
+            return MvcHtmlString.Create(QuamelinGlobal.Current.Site.Copyright);
         }
 
         #endregion
@@ -645,7 +643,7 @@ namespace Quamelin.Web.Framework.Helpers
 
                 // left is 4, so the window normally reaches four pages either side of the current
                 // page.
-                var left = System.Convert.ToInt32(Math.Ceiling(5d)) - 1;
+                var left = 4;
                 var start = currentPage - left;
                 var end = currentPage + left;
 
