@@ -36,11 +36,11 @@ namespace Quamelin.Web.Admin.Controllers
 
         /// <summary>
         /// The page starts with an empty list. Rows arrive later through Grid, so the view only
-        /// needs the initial type (1) and the current language to request the first batch.
+        /// needs the initial type (Widget) and the current language to request the first batch.
         /// </summary>
         public ActionResult List()
         {
-            ViewBag.TypeId = 1;
+            ViewBag.TypeId = (int)PluginType.Widget;
             ViewBag.LanguageId = QuamelinGlobal.Language.Id;
             return View(new List<PluginModel>());
         }
