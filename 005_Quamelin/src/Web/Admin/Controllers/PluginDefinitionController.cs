@@ -47,7 +47,7 @@ namespace Quamelin.Web.Admin.Controllers
             apps.Add("-1", "<Default>");
             foreach (var item in _appService.GetList())
             {
-                apps.Add(item.Id.ToString(), item.Name.ToString());
+                apps.Add(item.Id.ToString(), item.Name);
             }
             
             return View(apps);
@@ -139,9 +139,7 @@ namespace Quamelin.Web.Admin.Controllers
                 throw new HttpException(404, "Plugin Definition Not Found");
             }
 
-            var model = new PluginDefinitionModel();
-            // The new model built above is replaced at once by the mapped one.
-            model = entity.ToModel();
+            var model = entity.ToModel();
             model.TypeName = ((PluginType)(model.TypeId)).ToString();
             model.Apps = _appService.GetDictionary();
 
