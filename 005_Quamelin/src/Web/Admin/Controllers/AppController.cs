@@ -120,17 +120,17 @@ namespace Quamelin.Web.Admin.Controllers
             }
             if (ModelState.IsValid)
             {
-                foreach (var app in _moduleDefinitionService.GetListByAppId(entity.Id, false))
+                foreach (var moduleDefinition in _moduleDefinitionService.GetListByAppId(entity.Id, false))
                 {
-                    _moduleDefinitionService.Delete(app);
+                    _moduleDefinitionService.Delete(moduleDefinition);
                 }
-                foreach (var app in _pluginDefinitionService.GetListByAppId(entity.Id, false))
+                foreach (var pluginDefinition in _pluginDefinitionService.GetListByAppId(entity.Id, false))
                 {
-                    _pluginDefinitionService.Delete(app);
+                    _pluginDefinitionService.Delete(pluginDefinition);
                 }
-                foreach (var app in _widgetDefinitionService.GetListByAppId(entity.Id, false))
+                foreach (var widgetDefinition in _widgetDefinitionService.GetListByAppId(entity.Id, false))
                 {
-                    _widgetDefinitionService.Delete(app);
+                    _widgetDefinitionService.Delete(widgetDefinition);
                 }
                 _appService.Delete(entity);
                 return RedirectToAction("List");
