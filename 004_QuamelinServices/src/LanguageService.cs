@@ -159,16 +159,16 @@ namespace Quamelin.Services
 
         public virtual Dictionary<string, string> GetDictionary(int SiteId)
         {
-            var Dictionary = new Dictionary<string, string>();
+            var dictionary = new Dictionary<string, string>();
 
             // Entries are added in SortOrder order because the list comes from _GetList.
             foreach (Language l in GetList(SiteId))
             {
                 // Dictionary.Add throws if the same Id string appears twice.
-                Dictionary.Add(l.Id.ToString(), l.Name.ToString());
+                dictionary.Add(l.Id.ToString(), l.Name);
             }
 
-            return Dictionary;
+            return dictionary;
         }
 
         /// <summary>

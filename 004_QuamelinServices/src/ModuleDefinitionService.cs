@@ -172,12 +172,12 @@ namespace Quamelin.Services
         /// </summary>
         public virtual Dictionary<string, string> GetDictionary()
         {
-            var query = new Dictionary<string, string>();
+            var dictionary = new Dictionary<string, string>();
 
             foreach (var item in GetList())
-                query.Add(item.Id.ToString(), item.Title.ToString());
+                dictionary.Add(item.Id.ToString(), item.Title);
 
-            return query;
+            return dictionary;
         }
 
         private ModuleDefinition _GetById(int id)

@@ -151,11 +151,11 @@ namespace Quamelin.Services
                 dictionary.Add((-1).ToString(), "<Inherit>");
             }
 
-            foreach (var module in GetList(true))
+            foreach (var template in GetList(true))
             {
                 // Ids come from the database key, so they do not repeat and Add does not throw for
                 // them.
-                dictionary.Add(module.Id.ToString(), module.Name.ToString());
+                dictionary.Add(template.Id.ToString(), template.Name);
             }
 
             return dictionary;

@@ -155,7 +155,7 @@ namespace Quamelin.Services
             {
                 // Ids come from the database key, so they do not repeat and Add does not throw for
                 // them.
-                dictionary.Add(template.Id.ToString(), template.Name.ToString());
+                dictionary.Add(template.Id.ToString(), template.Name);
             }
 
             return dictionary;

@@ -54,11 +54,11 @@ namespace Quamelin.Services
             // Prefix is the type name without the word "Settings" plus a dot, e.g. MailSettings
             // and property Host give "Mail.Host". GetSettings builds the same key, so the two must
             // stay in step.
-            var settingName = typeof(T).Name.Replace("Settings", "") + ".";
+            var prefix = typeof(T).Name.Replace("Settings", "") + ".";
 
             foreach (var prop in typeof(T).GetProperties())
             {
-                var key = settingName + prop.Name;
+                var key = prefix + prop.Name;
 
                 // dynamic makes Set<T> bind to the property's runtime type, so the converter
                 // matches the real value rather than object.
