@@ -48,8 +48,7 @@ namespace Quamelin.Data
 
                 // The original exception is kept as the inner exception, so the per-entity details
                 // stay reachable.
-                var fail = new Exception(msg, dbEx);
-                throw fail;
+                throw new Exception(msg, dbEx);
             }
         }
 
@@ -73,8 +72,7 @@ namespace Quamelin.Data
                     foreach (var validationError in validationErrors.ValidationErrors)
                         msg += string.Format("Property: {0} - Error: {1}", validationError.PropertyName, validationError.ErrorMessage) + Environment.NewLine;
 
-                var fail = new Exception(msg, dbEx);
-                throw fail;
+                throw new Exception(msg, dbEx);
             }
         }
 
@@ -98,8 +96,7 @@ namespace Quamelin.Data
                     foreach (var validationError in validationErrors.ValidationErrors)
                         msg += string.Format("Property: {0} - Error: {1}", validationError.PropertyName, validationError.ErrorMessage) + Environment.NewLine;
 
-                var fail = new Exception(msg, dbEx);
-                throw fail;
+                throw new Exception(msg, dbEx);
             }
         }
 
