@@ -46,7 +46,7 @@ namespace Quamelin.Tests
         {
             public void Send(Mail mail, EmailAccount emailAccount) { Add(mail); }
             public void Send(List<Mail> mails, EmailAccount emailAccount) { AddRange(mails); }
-            public void Send(string a, string b, string c, string d, string e, string f, string g, string h, int i, string j, string k, bool l, bool m) { throw new NotImplementedException(); }
+            public void Send(string toEmail, string toDisplayName, string subject, string bodyHtml, string bodyPlain, string fromEmail, string fromDisplayName, string smtpHost, int smtpPort, string smtpUserName, string smtpPassword, bool smtpDefaultCredentials, bool smtpSsl) { throw new NotImplementedException(); }
         }
 
         public WebAccountSite() : base(builder =>

@@ -65,7 +65,7 @@ namespace Quamelin.Tests
         [Fact]
         public void WidgetDefinition_CreateEditUpdateDelete()
         {
-            var created = new WidgetDefinitionModel { Name = "Clock", TypeId = 1, Controller = "C", Action = "A" };
+            var created = new WidgetDefinitionModel { Name = "Clock", TypeId = (int)Quamelin.Entities.WidgetType.Dashboard, Controller = "C", Action = "A" };
             _site.Admin<WidgetDefinitionController>().Validate(created).Create(created);
             var id = DependencyResolver.Current.GetService<IWidgetDefinitionService>().GetByName("Clock", false).Id;
             var model = (WidgetDefinitionModel)((ViewResult)_site.Admin<WidgetDefinitionController>().Edit(id)).Model;

@@ -99,7 +99,7 @@ namespace Quamelin.Tests
         [Fact]
         public void Widget_CreateWithTickedRoles_EditAddsNewLanguage_UpdateTitle()
         {
-            _site.Admin<WidgetDefinitionController>().Create(new WidgetDefinitionModel { Name = "Clock", TypeId = 1, Controller = "C", Action = "A" });
+            _site.Admin<WidgetDefinitionController>().Create(new WidgetDefinitionModel { Name = "Clock", TypeId = (int)Quamelin.Entities.WidgetType.Dashboard, Controller = "C", Action = "A" });
             var model = (WidgetModel)((ViewResult)_site.Admin<WidgetController>().Create()).Model;
             model.WidgetDefinitionId = DependencyResolver.Current.GetService<IWidgetDefinitionService>().GetByName("Clock", false).Id;
             model.LocalizedWidgetModels[0].Title = "Clock title";
