@@ -130,8 +130,8 @@ namespace Quamelin.Services
         /// </summary>
         public virtual void Move(int Id, string Action)
         {
-            var theme = _themeRepository.Table.Where(item => item.Id == Id).FirstOrDefault();
             var themes = _GetList();
+            var theme = themes.Find(item => item.Id == Id);
             var other = Action == "UP"
                 ? themes.LastOrDefault(item => item.SortOrder < theme.SortOrder)
                 : themes.FirstOrDefault(item => item.SortOrder > theme.SortOrder);
