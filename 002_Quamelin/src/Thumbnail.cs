@@ -57,8 +57,6 @@ namespace Quamelin.Core.Services
                 return "image/jpeg";
             if (ImageFormat.Gif.Equals(format))
                 return "image/gif";
-            if (ImageFormat.Bmp.Equals(format))
-                return "image/bmp";
             return "image/png";
         }
 
