@@ -23,7 +23,7 @@ namespace Quamelin.Web.Framework
 
         public void OnAuthorization(AuthorizationContext filterContext)
         {
-            if (Installed || filterContext.IsChildAction || filterContext.Controller is InstallController)
+            if (filterContext.IsChildAction || filterContext.Controller is InstallController || Installed)
                 return;
 
             filterContext.Result = new RedirectToRouteResult(new RouteValueDictionary { { "area", "" }, { "controller", "Install" }, { "action", "Index" } });

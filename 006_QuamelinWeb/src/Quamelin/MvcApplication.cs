@@ -55,7 +55,7 @@ namespace Quamelin
         /// </summary>
         protected void Application_AcquireRequestState(object sender, EventArgs e)
         {
-            if (!InstallFilter.Installed || !(Context.Handler is MvcHandler))
+            if (!(Context.Handler is MvcHandler) || !InstallFilter.Installed)
                 return;
 
             var culture = CultureInfo.GetCultureInfo(QuamelinGlobal.Current.Language.CultureName);
