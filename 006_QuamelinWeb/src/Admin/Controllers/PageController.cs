@@ -106,12 +106,7 @@ namespace Quamelin.Web.Admin.Controllers
                     model.Url = Utils.ParseTextForUrl(model.Name);
                 var page = model.ToEntity();
                 page.SiteId = SiteId;
-                page.SortOrder = 1;
-                foreach (var sibling in _pageService.GetList(SiteId, QuamelinGlobal.Language.Id))
-                {
-                    if (sibling.ParentId == page.ParentId && sibling.SortOrder >= page.SortOrder)
-                        page.SortOrder = sibling.SortOrder + 1;
-                }
+                page.SortOrder = NextSortOrder(page.ParentId);
                 page.SetAuditForCreate();
                 _pageService.Create(page, model.LocalizedPageModels.ToEntities());
 
@@ -183,14 +178,7 @@ namespace Quamelin.Web.Admin.Controllers
                 if (string.IsNullOrWhiteSpace(model.Url))
                     model.Url = Utils.ParseTextForUrl(model.Name);
                 if (model.ParentId != page.ParentId)
-                {
-                    model.SortOrder = 1;
-                    foreach (var sibling in _pageService.GetList(SiteId, QuamelinGlobal.Language.Id))
-                    {
-                        if (sibling.ParentId == model.ParentId && sibling.SortOrder >= model.SortOrder)
-                            model.SortOrder = sibling.SortOrder + 1;
-                    }
-                }
+                    model.SortOrder = NextSortOrder(model.ParentId);
                 page = model.ToEntity(page);
                 page.SiteId = SiteId;
                 page.SetAuditForUpdate();
@@ -242,6 +230,20 @@ namespace Quamelin.Web.Admin.Controllers
             roles.Add(AppSettings.RoleAdmin);
             roles.Add(AppSettings.RoleSuperAdmin);
             return string.Join(",", roles);
+        }
+
+        /// <summary>
+        /// The SortOrder after the last page of the parent, 1 when it has none.
+        /// </summary>
+        private int NextSortOrder(int parentId)
+        {
+            var sortOrder = 1;
+            foreach (var sibling in _pageService.GetList(SiteId, QuamelinGlobal.Language.Id))
+            {
+                if (sibling.ParentId == parentId && sibling.SortOrder >= sortOrder)
+                    sortOrder = sibling.SortOrder + 1;
+            }
+            return sortOrder;
         }
 
         /// <summary>
