@@ -37,6 +37,16 @@ namespace Quamelin.Tests
             }
         }
 
+        /// <summary>
+        /// Fills the audit fields a row needs, as the site would from a request at 127.0.0.1.
+        /// </summary>
+        public static T Audit<T>(T entity) where T : BaseAuditEntity
+        {
+            entity.CreatedByIpAddress = entity.ModifiedByIpAddress = "127.0.0.1";
+            entity.CreatedOnDate = entity.ModifiedOnDate = DateTime.UtcNow;
+            return entity;
+        }
+
         public QuamelinContext NewContext()
         {
             return (QuamelinContext)_contextInfo.CreateInstance();
@@ -55,13 +65,6 @@ namespace Quamelin.Tests
         public DataTests(DataFixture fixture)
         {
             _fixture = fixture;
-        }
-
-        private static T Audit<T>(T entity) where T : BaseAuditEntity
-        {
-            entity.CreatedByIpAddress = entity.ModifiedByIpAddress = "127.0.0.1";
-            entity.CreatedOnDate = entity.ModifiedOnDate = DateTime.UtcNow;
-            return entity;
         }
 
         [Fact]
@@ -89,9 +92,9 @@ namespace Quamelin.Tests
             {
                 var site = context.Set<Site>().Single();
                 var modules = new EfRepository<Module>(context);
-                var module = Audit(new Module { SiteId = site.Id, ModuleDefinitionId = context.Set<ModuleDefinition>().First().Id, Authorized = "All" });
+                var module = DataFixture.Audit(new Module { SiteId = site.Id, ModuleDefinitionId = context.Set<ModuleDefinition>().First().Id, Authorized = "All" });
                 modules.Create(module);
-                new EfRepository<PageModule>(context).Create(Audit(new PageModule { PageId = site.HomePageId, ModuleId = module.Id, Zone = "Sidebar" }));
+                new EfRepository<PageModule>(context).Create(DataFixture.Audit(new PageModule { PageId = site.HomePageId, ModuleId = module.Id, Zone = "Sidebar" }));
                 module.Title = "Changed";
                 modules.Update(module);
                 moduleId = module.Id;

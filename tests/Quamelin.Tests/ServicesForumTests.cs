@@ -30,7 +30,7 @@ namespace Quamelin.Tests
         [Fact]
         public void Install_SetsUpOneForumPerSite()
         {
-            var otherSite = Audit(new Site { Name = "Other" });
+            var otherSite = DataFixture.Audit(new Site { Name = "Other" });
             Repo<Site>().Create(otherSite);
             _install.Initialize(otherSite.Id);
             _install.Initialize(_siteId);
@@ -51,7 +51,7 @@ namespace Quamelin.Tests
         {
             var configurationId = _configurations.GetBySiteId(_siteId).Id;
             var general = _categories.GetByUrl(configurationId, "general");
-            var news = Audit(new ForumCategory { ConfigurationId = configurationId, Name = "News", Url = "news", SortOrder = 2 });
+            var news = DataFixture.Audit(new ForumCategory { ConfigurationId = configurationId, Name = "News", Url = "news", SortOrder = 2 });
             AssertCachedThenDropped("Quamelin|Forum|Categories|ConfigurationId:" + configurationId,
                 () => _categories.GetList(configurationId), () => _categories.Create(news));
 

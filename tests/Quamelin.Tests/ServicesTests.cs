@@ -43,13 +43,6 @@ namespace Quamelin.Tests
             return new EfRepository<T>(_context);
         }
 
-        protected static T Audit<T>(T entity) where T : BaseAuditEntity
-        {
-            entity.CreatedByIpAddress = entity.ModifiedByIpAddress = "127.0.0.1";
-            entity.CreatedOnDate = entity.ModifiedOnDate = DateTime.UtcNow;
-            return entity;
-        }
-
         /// <summary>
         /// The first read fills the cache entry under key, the second is served from it, and the
         /// write drops it.
@@ -76,12 +69,12 @@ namespace Quamelin.Tests
         {
             var languages = new LanguageService(Repo<Language>(), _cache, null);
             AssertCachedThenDropped("Quamelin|Languages|SiteId:" + _siteId, () => languages.GetList(_siteId),
-                () => languages.Create(Audit(new Language { SiteId = _siteId, Name = "German", CultureName = "de-DE", CultureNativeName = "Deutsch", CultureEnglishName = "German", Url = "de", SortOrder = 2 })));
+                () => languages.Create(DataFixture.Audit(new Language { SiteId = _siteId, Name = "German", CultureName = "de-DE", CultureNativeName = "Deutsch", CultureEnglishName = "German", Url = "de", SortOrder = 2 })));
             Assert.Equal(new[] { "en", "de" }, languages.GetList(_siteId).Select(l => l.Url));
 
             var apps = new AppService(Repo<App>(), _cache);
             AssertCachedThenDropped("Quamelin|Apps", () => apps.GetList(),
-                () => apps.Create(Audit(new App { Name = "Forum", Title = "Forum", Folder = "Forum", Url = "forum", AdminController = "Admin", AdminAction = "Index" })));
+                () => apps.Create(DataFixture.Audit(new App { Name = "Forum", Title = "Forum", Folder = "Forum", Url = "forum", AdminController = "Admin", AdminAction = "Index" })));
             Assert.Equal("Forum", apps.GetByName("Forum").Title);
 
             var mailTemplates = new MailTemplateService(Repo<MailTemplate>(), Repo<LocalizedMailTemplate>(), _cache);
@@ -102,11 +95,11 @@ namespace Quamelin.Tests
         public void Move_PassesTheNearestItemOfTheSameList_WhateverTheGaps()
         {
             // A site of its own: the other tests of this class add to site 1.
-            var site = Audit(new Site { Name = "Moves" });
+            var site = DataFixture.Audit(new Site { Name = "Moves" });
             Repo<Site>().Create(site);
 
             var languages = new LanguageService(Repo<Language>(), _cache, null);
-            var language = new Func<string, int, Language>((url, sortOrder) => Audit(new Language { SiteId = site.Id, Name = url, CultureName = url, CultureNativeName = url, CultureEnglishName = url, Url = url, SortOrder = sortOrder }));
+            var language = new Func<string, int, Language>((url, sortOrder) => DataFixture.Audit(new Language { SiteId = site.Id, Name = url, CultureName = url, CultureNativeName = url, CultureEnglishName = url, Url = url, SortOrder = sortOrder }));
             var a = languages.Create(language("a", 1));
             var b = languages.Create(language("b", 4));
             var c = languages.Create(language("c", 6));
@@ -121,9 +114,9 @@ namespace Quamelin.Tests
             var plugins = new PluginService(Repo<Plugin>(), Repo<LocalizedPlugin>(), _cache);
             var plugin = new Func<PluginType, int, Plugin>((type, sortOrder) =>
             {
-                var definition = Audit(new PluginDefinition { AppId = -1, Name = "P" + sortOrder, Controller = "Account", Action = "Index", TypeId = (byte)type });
+                var definition = DataFixture.Audit(new PluginDefinition { AppId = -1, Name = "P" + sortOrder, Controller = "Account", Action = "Index", TypeId = (byte)type });
                 Repo<PluginDefinition>().Create(definition);
-                var entity = Audit(new Plugin { SiteId = site.Id, PluginDefinitionId = definition.Id, Authorized = "All", SortOrder = sortOrder });
+                var entity = DataFixture.Audit(new Plugin { SiteId = site.Id, PluginDefinitionId = definition.Id, Authorized = "All", SortOrder = sortOrder });
                 plugins.Create(entity, new List<LocalizedPlugin>());
                 return entity;
             });
@@ -137,11 +130,11 @@ namespace Quamelin.Tests
             Assert.Equal(4, plugins.GetById(site.Id, widgetPlugin.Id).SortOrder);
 
             var widgets = new WidgetService(Repo<Widget>(), Repo<LocalizedWidget>(), _cache);
-            var widgetDefinition = Audit(new WidgetDefinition { AppId = -1, Name = "Users", Title = "Members", Controller = "Admin", Action = "Users", TypeId = (byte)WidgetType.Dashboard });
+            var widgetDefinition = DataFixture.Audit(new WidgetDefinition { AppId = -1, Name = "Users", Title = "Members", Controller = "Admin", Action = "Users", TypeId = (byte)WidgetType.Dashboard });
             Repo<WidgetDefinition>().Create(widgetDefinition);
             var widget = new Func<string, int, Widget>((title, sortOrder) =>
             {
-                var entity = Audit(new Widget { SiteId = site.Id, WidgetDefinitionId = widgetDefinition.Id, Title = title, Authorized = "All", SortOrder = sortOrder });
+                var entity = DataFixture.Audit(new Widget { SiteId = site.Id, WidgetDefinitionId = widgetDefinition.Id, Title = title, Authorized = "All", SortOrder = sortOrder });
                 widgets.Create(entity, new List<LocalizedWidget>());
                 return entity;
             });
@@ -155,9 +148,9 @@ namespace Quamelin.Tests
             // Themes are one list for all sites; the seeded one stands at 1.
             var themes = new ThemeService(Repo<Theme>(), _cache);
             var seeded = themes.GetList(false)[0];
-            var blue = Audit(new Theme { Name = "Blue", Folder = "Blue", SortOrder = 4 });
+            var blue = DataFixture.Audit(new Theme { Name = "Blue", Folder = "Blue", SortOrder = 4 });
             themes.Create(blue);
-            themes.Create(Audit(new Theme { Name = "Green", Folder = "Green", SortOrder = 6 }));
+            themes.Create(DataFixture.Audit(new Theme { Name = "Green", Folder = "Green", SortOrder = 6 }));
             themes.Move(seeded.Id, "UP");
             themes.Move(blue.Id, "UP");
             Assert.Equal(new[] { "Blue", seeded.Name, "Green" }, themes.GetList(false).Select(t => t.Name));
@@ -180,7 +173,7 @@ namespace Quamelin.Tests
 
         private Page NewPage(int siteId, string name, int parentId, int sortOrder)
         {
-            return Audit(new Page { SiteId = siteId, ParentId = parentId, Name = name, Url = name.ToLower(), Authorized = "All", SortOrder = sortOrder });
+            return DataFixture.Audit(new Page { SiteId = siteId, ParentId = parentId, Name = name, Url = name.ToLower(), Authorized = "All", SortOrder = sortOrder });
         }
 
         /// <summary>
@@ -192,18 +185,18 @@ namespace Quamelin.Tests
         public void AppDelete_WithAWarmCache_RemovesTheDefinitionsAndTheirItemsFromTheLists()
         {
             // A site of its own: the other tests of this class add widgets to site 1.
-            var site = Audit(new Site { Name = "Blog" });
+            var site = DataFixture.Audit(new Site { Name = "Blog" });
             Repo<Site>().Create(site);
-            var app = Audit(new App { Name = "Blog", Title = "Blog", Folder = "Blog", Url = "blog", AdminController = "Admin", AdminAction = "Index" });
+            var app = DataFixture.Audit(new App { Name = "Blog", Title = "Blog", Folder = "Blog", Url = "blog", AdminController = "Admin", AdminAction = "Index" });
             new AppService(Repo<App>(), _cache).Create(app);
-            var pluginDefinition = Audit(new PluginDefinition { AppId = app.Id, Name = "BlogWidget", Controller = "Blog", Action = "Index", TypeId = (byte)PluginType.Widget });
+            var pluginDefinition = DataFixture.Audit(new PluginDefinition { AppId = app.Id, Name = "BlogWidget", Controller = "Blog", Action = "Index", TypeId = (byte)PluginType.Widget });
             Repo<PluginDefinition>().Create(pluginDefinition);
             var plugins = new PluginService(Repo<Plugin>(), Repo<LocalizedPlugin>(), _cache);
-            plugins.Create(Audit(new Plugin { SiteId = site.Id, PluginDefinitionId = pluginDefinition.Id, Authorized = "All" }), new List<LocalizedPlugin>());
-            var widgetDefinition = Audit(new WidgetDefinition { AppId = app.Id, Name = "Posts", Title = "Posts", Controller = "Blog", Action = "Posts", TypeId = (byte)WidgetType.Dashboard });
+            plugins.Create(DataFixture.Audit(new Plugin { SiteId = site.Id, PluginDefinitionId = pluginDefinition.Id, Authorized = "All" }), new List<LocalizedPlugin>());
+            var widgetDefinition = DataFixture.Audit(new WidgetDefinition { AppId = app.Id, Name = "Posts", Title = "Posts", Controller = "Blog", Action = "Posts", TypeId = (byte)WidgetType.Dashboard });
             Repo<WidgetDefinition>().Create(widgetDefinition);
             var widgets = new WidgetService(Repo<Widget>(), Repo<LocalizedWidget>(), _cache);
-            widgets.Create(Audit(new Widget { SiteId = site.Id, WidgetDefinitionId = widgetDefinition.Id, Authorized = "All" }), new List<LocalizedWidget>());
+            widgets.Create(DataFixture.Audit(new Widget { SiteId = site.Id, WidgetDefinitionId = widgetDefinition.Id, Authorized = "All" }), new List<LocalizedWidget>());
 
             Assert.Single(new PluginDefinitionService(Repo<PluginDefinition>(), _cache).GetListByAppId(app.Id));
             Assert.Single(new WidgetDefinitionService(Repo<WidgetDefinition>(), _cache).GetListByAppId(app.Id));
@@ -228,7 +221,7 @@ namespace Quamelin.Tests
         [Fact]
         public void Lookups_AreScopedToTheSite()
         {
-            var otherSite = Audit(new Site { Name = "Other" });
+            var otherSite = DataFixture.Audit(new Site { Name = "Other" });
             Repo<Site>().Create(otherSite);
             var languages = new LanguageService(Repo<Language>(), _cache, null);
             var mailTemplates = new MailTemplateService(Repo<MailTemplate>(), Repo<LocalizedMailTemplate>(), _cache);
@@ -265,10 +258,10 @@ namespace Quamelin.Tests
             var account = new PluginService(Repo<Plugin>(), Repo<LocalizedPlugin>(), _cache).GetSitePlugins(_siteId, PluginType.Account, _languageId)[0];
             Assert.Equal(account.PluginDefinition.Name, account.LocalizedMenuText);
 
-            var definition = Audit(new WidgetDefinition { AppId = -1, Name = "Users", Title = "Members", Controller = "Admin", Action = "Users", TypeId = (byte)WidgetType.Dashboard });
+            var definition = DataFixture.Audit(new WidgetDefinition { AppId = -1, Name = "Users", Title = "Members", Controller = "Admin", Action = "Users", TypeId = (byte)WidgetType.Dashboard });
             Repo<WidgetDefinition>().Create(definition);
             new WidgetService(Repo<Widget>(), Repo<LocalizedWidget>(), _cache)
-                .Create(Audit(new Widget { SiteId = _siteId, WidgetDefinitionId = definition.Id, Authorized = "All", SortOrder = 1 }), new List<LocalizedWidget>());
+                .Create(DataFixture.Audit(new Widget { SiteId = _siteId, WidgetDefinitionId = definition.Id, Authorized = "All", SortOrder = 1 }), new List<LocalizedWidget>());
             // Read in a new context: the definition is not loaded there yet.
             using (var context = _fixture.NewContext())
             {
@@ -280,16 +273,16 @@ namespace Quamelin.Tests
         [Fact]
         public void TextVersions_NewVersionShowsOnceCurrent_AndUpdatesClearTheCachedText()
         {
-            var module = Audit(new Module { SiteId = _siteId, ModuleDefinitionId = _context.Set<ModuleDefinition>().First().Id, Authorized = "All" });
+            var module = DataFixture.Audit(new Module { SiteId = _siteId, ModuleDefinitionId = _context.Set<ModuleDefinition>().First().Id, Authorized = "All" });
             Repo<Module>().Create(module);
             var texts = new TextService(Repo<Text>(), Repo<TextVersion>(), Repo<LocalizedTextVersion>(), _cache);
-            var text = Audit(new Text { ModuleId = module.Id });
-            texts.Create(text, Audit(new TextVersion { Body = "one" }), new List<LocalizedTextVersion> { new LocalizedTextVersion { LanguageId = _languageId, Body = "eins" } });
+            var text = DataFixture.Audit(new Text { ModuleId = module.Id });
+            texts.Create(text, DataFixture.Audit(new TextVersion { Body = "one" }), new List<LocalizedTextVersion> { new LocalizedTextVersion { LanguageId = _languageId, Body = "eins" } });
 
             Assert.Equal("eins", texts.GetText(_siteId, module.Id, _languageId));
             Assert.Equal("one", texts.GetText(_siteId, module.Id, _languageId + 1));
 
-            var second = texts.CreateVersion(Audit(new TextVersion { TextId = text.Id, Body = "two" }), new List<LocalizedTextVersion>(), module.Id);
+            var second = texts.CreateVersion(DataFixture.Audit(new TextVersion { TextId = text.Id, Body = "two" }), new List<LocalizedTextVersion>(), module.Id);
             Assert.Equal("one", texts.GetText(_siteId, module.Id, _languageId + 1));
 
             text.TextVersionId = second.Id;

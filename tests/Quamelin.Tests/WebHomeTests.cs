@@ -57,13 +57,6 @@ namespace Quamelin.Tests
             return controller;
         }
 
-        private static T Audit<T>(T entity) where T : BaseAuditEntity
-        {
-            entity.CreatedByIpAddress = entity.ModifiedByIpAddress = "127.0.0.1";
-            entity.CreatedOnDate = entity.ModifiedOnDate = DateTime.UtcNow;
-            return entity;
-        }
-
         /// <summary>
         /// A page of its own at url, shown to all, with a Text module for all in its Content zone,
         /// made through the program's services; set changes the page before it is stored.
@@ -72,11 +65,11 @@ namespace Quamelin.Tests
         {
             DependencyResolver.SetResolver(new AutofacDependencyResolver(_container));
             var modules = DependencyResolver.Current.GetService<IModuleService>();
-            var page = Audit(new Page { SiteId = 1, Name = url, Url = url, Authorized = "All", Active = true, MainMenu = true });
+            var page = DataFixture.Audit(new Page { SiteId = 1, Name = url, Url = url, Authorized = "All", Active = true, MainMenu = true });
             set(page);
             DependencyResolver.Current.GetService<IPageService>().Create(page, new List<LocalizedPage>());
-            var module = Audit(new Module { SiteId = 1, ModuleDefinitionId = DependencyResolver.Current.GetService<IModuleDefinitionService>().GetByName("Text").Id, Authorized = "All" });
-            modules.AddNew(module, new List<LocalizedModule>(), Audit(new PageModule { PageId = page.Id, Zone = "Content" }), new List<LocalizedPageModule>());
+            var module = DataFixture.Audit(new Module { SiteId = 1, ModuleDefinitionId = DependencyResolver.Current.GetService<IModuleDefinitionService>().GetByName("Text").Id, Authorized = "All" });
+            modules.AddNew(module, new List<LocalizedModule>(), DataFixture.Audit(new PageModule { PageId = page.Id, Zone = "Content" }), new List<LocalizedPageModule>());
             return module;
         }
 
