@@ -12,17 +12,10 @@ using Xunit;
 namespace Quamelin.Tests
 {
     /// <summary>
-    /// What the page, module, plugin and template tests share: a fresh cache before and after each
-    /// test (every fixture's database fills the same one) and the posted security check boxes.
+    /// What the page, module, plugin and template tests share: the posted security check boxes.
     /// </summary>
     public static class AdminPages
     {
-        public static void ClearCache(MembershipSite site)
-        {
-            site.Admin<PageController>();
-            DependencyResolver.Current.GetService<ICacheManager>().Clear();
-        }
-
         /// <summary>
         /// Posts the check box of every pseudo and membership role under the prefix, the given
         /// roles ticked, as SecurityCheckBoxList renders them.
@@ -59,12 +52,12 @@ namespace Quamelin.Tests
         {
             _site = site;
             WebAdmin.Maps();
-            AdminPages.ClearCache(site);
+            new CacheManager().Clear();
         }
 
         public void Dispose()
         {
-            AdminPages.ClearCache(_site);
+            new CacheManager().Clear();
         }
 
         private static Page Find(int id)

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Web.Mvc;
 using Quamelin.Entities;
+using Quamelin.Core.Caching;
 using Quamelin.Services;
 using Quamelin.Web.Admin.Controllers;
 using Quamelin.Web.Admin.Models;
@@ -19,12 +20,12 @@ namespace Quamelin.Tests
         {
             _site = site;
             WebAdmin.Maps();
-            AdminPages.ClearCache(site);
+            new CacheManager().Clear();
         }
 
         public void Dispose()
         {
-            AdminPages.ClearCache(_site);
+            new CacheManager().Clear();
         }
 
         private List<PluginModel> Grid(byte typeId, int id, string action)
