@@ -1,9 +1,6 @@
 using System.Collections.Generic;
-using System.Collections.Specialized;
 using System.Linq;
-using System.Web;
 using System.Web.Mvc;
-using System.Web.Routing;
 using Autofac;
 using Autofac.Integration.Mvc;
 using Quamelin.Apps.Forum.Controllers;
@@ -41,23 +38,6 @@ namespace Quamelin.Tests
     [Collection("Web")]
     public class ForumWebTests : IClassFixture<ForumWebSite>
     {
-        /// <summary>
-        /// A request whose form holds the given fields (what the check boxes post).
-        /// </summary>
-        private class FormContext : HttpContextWrapper
-        {
-            private class FormRequest : HttpRequestWrapper
-            {
-                private readonly NameValueCollection _form;
-                public FormRequest(NameValueCollection form) : base(HttpContext.Current.Request) { _form = form; }
-                public override NameValueCollection Form { get { return _form; } }
-            }
-
-            private readonly HttpRequestBase _request;
-            public FormContext(NameValueCollection form) : base(HttpContext.Current) { _request = new FormRequest(form); }
-            public override HttpRequestBase Request { get { return _request; } }
-        }
-
         private readonly ForumWebSite _site;
 
         public ForumWebTests(ForumWebSite site)
@@ -71,10 +51,7 @@ namespace Quamelin.Tests
         private AdminController Admin(params string[] form)
         {
             var controller = _site.Admin<AdminController>();
-            var fields = new NameValueCollection();
-            for (var i = 0; i < form.Length; i += 2)
-                fields.Add(form[i], form[i + 1]);
-            controller.ControllerContext = new ControllerContext(new FormContext(fields), new RouteData(), controller);
+            MembershipSite.Post(form);
             return controller;
         }
 
