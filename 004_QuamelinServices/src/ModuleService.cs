@@ -186,8 +186,10 @@ namespace Quamelin.Services
                 throw new ArgumentNullException("Module");
             _moduleRepository.Delete(entity);
 
-            // A module can sit on many pages, so the entries of every page go.
+            // A module can sit on many pages, so the entries of every page go, and the site's page
+            // lists, whose pages hold their page modules.
             _cacheManager.RemoveByPattern(string.Format(CacheKeyPattern, string.Empty));
+            _cacheManager.RemoveByPattern(string.Format(PageService.CacheKeyPattern, entity.SiteId));
         }
 
         public virtual void DeleteForPage(PageModule entity)

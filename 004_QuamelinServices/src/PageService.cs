@@ -17,7 +17,7 @@ namespace Quamelin.Services
     public class PageService : IPageService
     {
         private const string CacheKey = "Quamelin|Pages|SiteId:{0}|LanguageId:{1}";
-        private const string CacheKeyPattern = "Quamelin|Pages|SiteId:{0}|";
+        internal const string CacheKeyPattern = "Quamelin|Pages|SiteId:{0}|";
 
         private readonly IRepository<Page> _pageRepository;
         private readonly IRepository<LocalizedPage> _localizedPageRepository;

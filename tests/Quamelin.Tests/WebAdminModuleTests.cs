@@ -84,8 +84,16 @@ namespace Quamelin.Tests
             Assert.IsType<RedirectToRouteResult>(Posted().Update(edit));
             Assert.Equal("Shared2", Modules().GetById(1, item.Id).Title);
 
+            // Placed on the home page, whose cached page list then counts it until it is deleted.
+            var add = (ModuleSettingsModel)((ViewResult)_site.Admin<ModuleController>().AddExisting(1)).Model;
+            add.PageSettings = new PageModuleModel { ModuleId = item.Id, Zone = "Content", Title = "Shared2" };
+            _site.Admin<ModuleController>().AddExisting(add);
+            var pages = DependencyResolver.Current.GetService<IPageService>();
+            var count = pages.GetList(1, 1).Single(p => p.Id == 1).PageModuleCount;
+
             _site.Admin<ModuleController>().Delete(edit);
             Assert.Null(Modules().GetById(1, item.Id));
+            Assert.Equal(count - 1, pages.GetList(1, 1).Single(p => p.Id == 1).PageModuleCount);
         }
 
         [Fact]
